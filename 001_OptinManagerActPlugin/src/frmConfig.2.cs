@@ -1,0 +1,479 @@
+using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using Act.Framework;
+using Act.Framework.Contacts;
+using Act.Framework.Database;
+using Keystroke.Utilities;
+using KQC.OAuth;
+using KQC.OAuth.Enums;
+using KQC.OAuth.Events;
+using Knowtifier.Config;
+using Knowtifier.UI.Forms;
+using OptinManager.ActPlugin.Enums;
+using OptinManager.ActPlugin.Helpers;
+using OAuthTokens = Knowtifier.Config.OAuthTokens;
+
+namespace OptinManager.ActPlugin
+{
+    public partial class frmConfig : DevExpress.XtraEditors.XtraForm
+    {
+        private void SendTestEmailClick(object sender, EventArgs e)
+        {
+            try
+            {
+                Chilkat.MailMan mailMan = new Chilkat.MailMan();
+                
+                Setup_Mailman(mailMan, GetEmailType());
+
+                mailMan.SmtpUsername = recipientTextBox.Text;
+                mailMan.SmtpPassword = fromNameTextBox.Text;
+                // NumericUpDown.Value is a decimal; Convert.ToInt32 rounds any fractional part.
+                mailMan.SmtpPort = Convert.ToInt32(portNumeric.Value);
+                mailMan.SmtpHost = hostTextBox.Text;
+                mailMan.SmtpSsl = plainAuthRadio.Checked;
+                mailMan.StartTLS = sslRadio.Checked;
+
+                // The connection and login are probed only after a send fails, to tell an
+                // unreachable server apart from a rejected login; if both pass, the failure is
+                // reported with the same message box as a success.
+                if (!SendTestEmail(mailMan))
+                {
+                    if (!mailMan.VerifySmtpConnection())
+                    {
+                        MessageBox.Show("The mail server could not be reached.", languageSelector.GetString("GLB_15"),
+                            MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        Console.Out.WriteLine(GetLastLog(mailMan));
+                        return;
+                    }
+
+                    if (!mailMan.VerifySmtpLogin())
+                    {
+                        MessageBox.Show("The mail server rejected the login.", languageSelector.GetString("GLB_15"),
+                            MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        Console.Out.WriteLine(GetLastLog(mailMan));
+                        return;
+                    }
+
+                    MessageBox.Show("ERR_050", "ERR_051", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+
+                // This also runs after the failure branch above when it does not return, so that
+                // case shows the message twice.
+                MessageBox.Show("ERR_050", "ERR_051", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception Ex)
+            {
+                MessageBox.Show(String.Format("ERR_001", Ex.Message), languageSelector.GetString("GLB_15"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        private void OnHelpLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            Process.Start("https://ui.myloc.vip");
+        }
+
+        private void OnEnableCheckChanged(object sender, EventArgs e)
+        {
+            UIHelpers.SetEnabled(authGroupBox2, enableCheckBox.Checked);
+        }
+
+        private void LoadFieldList(object sender, EventArgs e)
+        {
+            ContactFieldDescriptor[] fields = null;
+
+            try
+            {
+                actHelper = new ActHelper(actFramework);
+
+                // An existing field stops the whole method, so the combo box is refilled only when
+                // the field is newly created.
+                if (actHelper.GetField("UnsubscribedAllContacts", RecordType.Contact) != null)
+                {
+                    MessageBox.Show("FRMCONFIG_36", "",
+                        MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return;
+                }
+
+                // Only administrators and managers pass; any other role name stops here before the
+                // lock is taken.
+                if (actFramework.CurrentUser.Role.Name != actFramework.Roles.Role_Administrator.Name &&
+                    actFramework.CurrentUser.Role.Name != actFramework.Roles.Role_Manager.Name)
+                {
+                    MessageBox.Show("FRMCONFIG_35", "",
+                        MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return;
+                }
+
+                if (MessageBox.Show("FRMCONFIG_34", languageSelector.GetString("GLB_15"),
+                    MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                {
+                    return;
+                }
+
+                // The schema lock must be held while the field is created. The second unlock after
+                // the try block releases it even when CreateField throws; its own exceptions are
+                // swallowed, so an extra unlock on the success path does no harm.
+                actFramework.Database.LockDatabase(DatabaseLockReason.SchemaChange);
+
+                // Creates a Boolean contact field with default '0' for the listed languages. The
+                // 15 and the final true are passed through to CreateField as they stand.
+                CreateField("UnsubscribedAllContacts",
+                    Act.Framework.Database.FieldDataType.Boolean, 15,
+                    new System.Collections.Generic.List<string> { "English", "French", "Portuguese (Brazil)", "Russian" },
+                    "'0'",
+                    true);
+
+                actFramework.Database.UnlockDatabase();
+
+                fields = actFramework.Contacts.GetContactFieldDescriptors();
+
+                fieldComboBox.Items.Clear();
+                // The leading empty entry lets the combo box show "no field selected".
+                fieldComboBox.Items.Add("");
+
+                string[] filters = fields.Select(f => f.Description).ToArray();
+
+                fieldComboBox.Items.AddRange(filters);
+
+                // Preselects by the literal name, which works only if a field's Description equals
+                // that name.
+                fieldComboBox.SelectedItem = "UnsubscribedAllContacts";
+            }
+            catch (Exception exc)
+            {
+                MessageBox.Show(exc.Message);
+            }
+
+            try
+            {
+                actFramework.Database.UnlockDatabase();
+            }
+            catch
+            {
+            }
+        }
+
+        private void SwitchTabByRadio(object sender, EventArgs e)
+        {
+            if (manualRadio.Checked)
+            {
+                tabControl.SelectedTab = mailTabPage;
+            }
+            else if (oauthRadio.Checked)
+            {
+                tabControl.SelectedTab = oauthTab;
+            }
+            else if (advancedRadio.Checked)
+            {
+                tabControl.SelectedTab = advancedTab;
+            }
+        }
+
+        private void UpdateSignInState()
+        {
+            disconnectProgressPanel.BringToFront();
+            disconnectProgressPanel.Visible = true;
+            refreshButton.Visible = true;
+        }
+
+        private void DisableSignInControls()
+        {
+            disconnectProgressPanel.Visible = false;
+            refreshButton.Visible = false;
+        }
+
+        private void UpdateConnectState()
+        {
+            connectProgress.BringToFront();
+            connectProgress.Visible = true;
+            connectButton2.Visible = true;
+        }
+
+        private void DisableConnectControls()
+        {
+            connectProgress.Visible = false;
+            connectButton2.Visible = false;
+        }
+
+        private void OnConnectOAuthClick(object sender, EventArgs e)
+        {
+            UpdateConnectState();
+            oAuthFramework = new OAuthFramework();
+            // Each click creates a new OAuthFramework, and the previous instance is no longer
+            // referenced by the form; CancelOAuthConnect and OnRefreshOAuthClick cancel only the
+            // newest one.
+            oAuthFramework.OAuthCompleted += OnGoogleAuthCompleted;
+            oAuthFramework.AuthorizeAsync(OAuthType.Google);
+        }
+
+        private void OnMicrosoftAuthCompleted(object sender, OAuthCompletedEventArgs e)
+        {
+            DisableSignInControls();
+
+            // ToOAuthTokens returns null on error or when no access token is present, and that
+            // null is passed straight to SaveConfig.
+            OAuthTokens tokens = ToOAuthTokens(e);
+
+            new TokenManager(Application.StartupPath).SaveConfig(tokens);
+        }
+
+        private void OnGoogleAuthCompleted(object sender, OAuthCompletedEventArgs e)
+        {
+            DisableConnectControls();
+
+            OAuthTokens tokens = ToOAuthTokens(e);
+
+            new TokenManager(Application.StartupPath).SaveConfig(tokens);
+        }
+
+        private OAuthTokens ToOAuthTokens(OAuthCompletedEventArgs e)
+        {
+            OAuthTokens result = null;
+
+            // Errors are shown here, so callers get only null and no message of their own.
+            if (e.HasError)
+            {
+                MessageBox.Show(String.Format("FRMCONFIG_18", e.ErrorMessage),
+                    "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return result;
+            }
+
+            if (String.IsNullOrEmpty(e.Result.AccessToken))
+            {
+                return null;
+            }
+
+            result = new OAuthTokens()
+            {
+                AccessToken = e.Result.AccessToken,
+                RefreshToken = e.Result.RefreshToken,
+                TokenType = e.Result.TokenType,
+            };
+
+            MessageBox.Show("FRMCONFIG_16",
+                "", MessageBoxButtons.OK, MessageBoxIcon.Information);
+
+            return result;
+        }
+
+        private void OnVerifyAccountClick(object sender, EventArgs e)
+        {
+            try
+            {
+                var manager = new TokenManager(Application.StartupPath);
+                // A missing config becomes an empty OAuthTokens, so a single null-or-empty check
+                // on AccessToken covers both "never signed in" and "no token saved".
+                var tokens =
+                    manager.LoadConfig() ??
+                    new OAuthTokens();
+
+                if (String.IsNullOrEmpty(tokens?.AccessToken))
+                {
+                    MessageBox.Show("Please sign in to the mail account first.", Application.ProductName,
+                        MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
+
+                // The account box is required only when OAuth is selected; otherwise an empty
+                // sender goes through to the send attempt.
+                if (oauthRadio.Checked && String.IsNullOrWhiteSpace(accountTextBox.Text))
+                {
+                    MessageBox.Show("Please enter the mail account.", "",
+                        MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return;
+                }
+
+                Chilkat.MailMan mailMan;
+
+                while (true)
+                {
+                    mailMan = new Chilkat.MailMan();
+
+                    Setup_Mailman(mailMan, GetEmailType());
+
+                    mailMan.SmtpUsername = accountTextBox.Text;
+                    mailMan.OAuth2AccessToken = tokens.AccessToken;
+                    mailMan.SmtpPort = 587;
+                    mailMan.SmtpHost = "smtp.office365.com";
+                    mailMan.StartTLS = true;
+
+                    // Leaves the loop only once the stored tokens have not yet expired; otherwise
+                    // it refreshes and rebuilds the MailMan with the new access token. If
+                    // refreshed tokens still compare as expired, this loops and asks for a refresh
+                    // again on every pass.
+                    if (DateTime.Now <= tokens.ExpiresAt)
+                        break;
+
+                    tokens = RequestOAuthTokens(EmailType.Microsoft, tokens.RefreshToken);
+
+                    if (tokens == null)
+                    {
+                        MessageBox.Show("The sign-in could not be renewed.", "",
+                            MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        return;
+                    }
+
+                    new TokenManager(Application.StartupPath).SaveConfig(tokens);
+                }
+
+                Chilkat.Email emailMessage = new Chilkat.Email();
+                emailMessage.From = accountTextBox.Text;
+                emailMessage.ReplyTo = accountTextBox.Text;
+                emailMessage.Subject = "Test email";
+                emailMessage.AddTo(accountTextBox.Text, accountTextBox.Text);
+                emailMessage.Body = "This is a test email.";
+
+                if (mailMan.SendEmail(emailMessage))
+                {
+                    MessageBox.Show("ERR_050", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
+
+                EmailErrorForm emailErrorForm = new EmailErrorForm();
+                emailErrorForm.SetTitle("ERRFRM_001");
+                emailErrorForm.SetContent(GetLastLog(mailMan));
+                emailErrorForm.ShowDialog();
+            }
+            catch (Exception Ex)
+            {
+                MessageBox.Show(Ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        private void CancelOAuthConnect(object sender, EventArgs e)
+        {
+            DisableConnectControls();
+            oAuthFramework.Cancel();
+        }
+
+        private void OnConnectClick(object sender, EventArgs e)
+        {
+            UpdateSignInState();
+            oAuthFramework = new OAuthFramework();
+            oAuthFramework.OAuthCompleted += OnMicrosoftAuthCompleted;
+            oAuthFramework.AuthorizeAsync(OAuthType.Microsoft);
+        }
+
+        private void OnGoogleAccountSetup(object sender, EventArgs e)
+        {
+            OAuthTokens tokens = null;
+            Chilkat.Email emailMessage = null;
+
+            try
+            {
+                tokens =
+                    new TokenManager(Application.StartupPath).LoadConfig() ??
+                    new OAuthTokens();
+
+                if (String.IsNullOrEmpty(tokens?.AccessToken))
+                {
+                    MessageBox.Show("Please sign in to the mail account first.", Application.ProductName,
+                        MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
+
+                Chilkat.MailMan mailMan;
+
+                while (true)
+                {
+                    mailMan = new Chilkat.MailMan();
+
+                    Setup_Mailman(mailMan, GetEmailType());
+
+                    mailMan.SmtpUsername = oauthSenderTextBox.Text;
+                    mailMan.OAuth2AccessToken = tokens.AccessToken;
+                    mailMan.SmtpPort = 587;
+                    mailMan.SmtpHost = "smtp.gmail.com";
+                    mailMan.StartTLS = true;
+
+                    // Same expiry loop as the Microsoft path: the MailMan is rebuilt on each pass
+                    // so it always holds the latest access token, and the loop ends only when the
+                    // tokens are current or the refresh fails.
+                    if (DateTime.Now <= tokens.ExpiresAt)
+                        break;
+
+                    tokens = RequestOAuthTokens(EmailType.Google, tokens.RefreshToken);
+
+                    if (tokens == null)
+                    {
+                        MessageBox.Show("The sign-in could not be renewed.", "",
+                            MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        return;
+                    }
+
+                    // update the token
+                    new TokenManager(Application.StartupPath).SaveConfig(tokens);
+                }
+
+                emailMessage = new Chilkat.Email();
+                emailMessage.From = oauthSenderTextBox.Text;
+                emailMessage.ReplyTo = oauthSenderTextBox.Text;
+                emailMessage.Subject = "Test email";
+                emailMessage.AddTo(oauthSenderTextBox.Text, oauthSenderTextBox.Text);
+                emailMessage.Body = "This is a test email.";
+
+                // Task.Run moves the async call onto a worker thread before blocking on Result, so
+                // the wait does not run ValidateTokenAsync's continuations on the UI thread. The
+                // form stays frozen until it returns.
+                if (Task.Run(() => ValidateTokenAsync(emailMessage, tokens.AccessToken)).Result)
+                {
+                    MessageBox.Show("ERR_050", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
+
+                EmailErrorForm emailErrorForm = new EmailErrorForm();
+                emailErrorForm.SetTitle("ERRFRM_001");
+                // The error details come from mailMan, which holds log output only if something
+                // was sent through it; on this path the message went through ValidateTokenAsync
+                // instead.
+                emailErrorForm.SetContent(GetLastLog(mailMan));
+                emailErrorForm.ShowDialog();
+            }
+            catch (Exception Ex)
+            {
+                MessageBox.Show(Ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        private OAuthTokens RequestOAuthTokens(EmailType type, string refreshToken)
+        {
+            // This replaces the form's interactive OAuthFramework, so a Cancel issued afterwards
+            // targets this refresh instance and not a pending sign-in.
+            oAuthFramework = new OAuthFramework();
+
+            // Subtracting 1 maps EmailType onto OAuthType, so each Google and Microsoft member of
+            // EmailType must sit exactly one above its OAuthType counterpart; reordering either
+            // enum silently requests the wrong provider.
+            KQC.OAuth.OAuthTokens oauthToken = oAuthFramework.Refresh((OAuthType)((int)type - 1), refreshToken);
+
+            if (String.IsNullOrEmpty(oauthToken?.AccessToken))
+            {
+                return null;
+            }
+
+            // ExpiresAt is not copied from the refreshed token, so the new tokens carry whatever
+            // default OAuthTokens gives it, and the callers' expiry check depends on that default.
+            OAuthTokens tokens = new OAuthTokens
+            {
+                AccessToken = oauthToken.AccessToken,
+                RefreshToken = oauthToken.RefreshToken,
+                TokenType = oauthToken.TokenType
+            };
+
+            // Both callers also save the returned tokens, so a successful refresh writes the token
+            // file twice.
+            new TokenManager(Application.StartupPath).SaveConfig(tokens);
+
+            return tokens;
+        }
+
+        private void OnRefreshOAuthClick(object sender, EventArgs e)
+        {
+            DisableSignInControls();
+            oAuthFramework.Cancel();
+        }
+    }
+}
