@@ -53,12 +53,10 @@ namespace RenlaNix.Shared
             else
             {
                 var bytes = Convert.FromBase64String(o);
-                // GDI+ expects the stream to stay open for the image's lifetime; disposing it here
-                // can break later saves.
-                using (var stream = new MemoryStream(bytes))
-                {
-                    return Image.FromStream(stream);
-                }
+                // GDI+ expects the stream to stay open for the image's lifetime, so it is left
+                // open here.
+                var stream = new MemoryStream(bytes);
+                return Image.FromStream(stream);
             }
         }
     }
