@@ -90,7 +90,7 @@ namespace OptinManager.ActPlugin
 
                 // An existing field stops the whole method, so the combo box is refilled only when
                 // the field is newly created.
-                if (actHelper.GetField("UnsubscribedAllContacts", RecordType.Contact) != null)
+                if (actHelper.GetFieldDescriptor("UnsubscribedAllContacts", RecordType.Contact) != null)
                 {
                     MessageBox.Show("FRMCONFIG_36", "",
                         MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -134,12 +134,10 @@ namespace OptinManager.ActPlugin
                 // The leading empty entry lets the combo box show "no field selected".
                 fieldComboBox.Items.Add("");
 
-                string[] filters = fields.Select(f => f.Description).ToArray();
+                string[] filters = fields.Select(f => f.Name).ToArray();
 
                 fieldComboBox.Items.AddRange(filters);
 
-                // Preselects by the literal name, which works only if a field's Description equals
-                // that name.
                 fieldComboBox.SelectedItem = "UnsubscribedAllContacts";
             }
             catch (Exception exc)
@@ -416,9 +414,9 @@ namespace OptinManager.ActPlugin
                 emailMessage.Body = "This is a test email.";
 
                 // Task.Run moves the async call onto a worker thread before blocking on Result, so
-                // the wait does not run ValidateTokenAsync's continuations on the UI thread. The
+                // the wait does not run SendEmailV2Async's continuations on the UI thread. The
                 // form stays frozen until it returns.
-                if (Task.Run(() => ValidateTokenAsync(emailMessage, tokens.AccessToken)).Result)
+                if (Task.Run(() => SendEmailV2Async(emailMessage, tokens.AccessToken)).Result)
                 {
                     MessageBox.Show("ERR_050", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
@@ -427,7 +425,7 @@ namespace OptinManager.ActPlugin
                 EmailErrorForm emailErrorForm = new EmailErrorForm();
                 emailErrorForm.SetTitle("ERRFRM_001");
                 // The error details come from mailMan, which holds log output only if something
-                // was sent through it; on this path the message went through ValidateTokenAsync
+                // was sent through it; on this path the message went through SendEmailV2Async
                 // instead.
                 emailErrorForm.SetContent(GetLastLog(mailMan));
                 emailErrorForm.ShowDialog();
@@ -474,6 +472,27 @@ namespace OptinManager.ActPlugin
         {
             DisableSignInControls();
             oAuthFramework.Cancel();
+        }
+
+        private void Setup_Mailman(Chilkat.MailMan mailMan, EmailType emailType)
+        {
+            // Google and Microsoft accounts sign in with their OAuth token, others with the password.
+            mailMan.SmtpAuthMethod = emailType == EmailType.SMTP ? "LOGIN" : "XOAUTH2";
+        }
+
+        private EmailType GetEmailType()
+        {
+            if (oauthRadio.Checked)
+            {
+                return EmailType.Microsoft;
+            }
+
+            return advancedRadio.Checked ? EmailType.Google : EmailType.SMTP;
+        }
+
+        private string GetLastLog(Chilkat.MailMan mailMan)
+        {
+            return mailMan.LastErrorText;
         }
     }
 }

@@ -5,6 +5,7 @@ namespace OptinManager.ActPlugin
   using Act.Framework;
   using Act.UI;
   using KQC.OAuth;
+  using OptinManager.ActPlugin.Enums;
   using OptinManager.Lic;
   using System;
   using System.Collections.Generic;

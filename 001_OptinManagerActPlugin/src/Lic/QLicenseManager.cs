@@ -1,0 +1,6 @@
+namespace OptinManager.Lic
+{
+    public class QLicenseManager
+    {
+    }
+}
