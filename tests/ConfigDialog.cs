@@ -43,6 +43,13 @@ namespace OptinManager.Tests
             return (T)typeof(frmConfig).GetField(field, Private).GetValue(Form);
         }
 
+        // As a user does: the account tab, then the login type's radio.
+        public void ChooseLoginType(string radio)
+        {
+            Get<TabControl>("settingsTabControl").SelectedTab = Get<TabPage>("accountTabPage");
+            Get<RadioButton>(radio).Checked = true;
+        }
+
         public List<string> Click(string control, params DialogResult[] answers)
         {
             object target = Get<object>(control);

@@ -37,8 +37,8 @@ namespace OptinManager.ActPlugin
                 mailMan.StartTLS = sslRadio.Checked;
 
                 // The connection and login are probed only after a send fails, to tell an
-                // unreachable server apart from a rejected login; if both pass, the failure is
-                // reported with the same message box as a success.
+                // unreachable server apart from a rejected login; if both pass, the failed send's
+                // log is shown.
                 if (!SendTestEmail(mailMan))
                 {
                     if (!mailMan.VerifySmtpConnection())
@@ -57,11 +57,13 @@ namespace OptinManager.ActPlugin
                         return;
                     }
 
-                    MessageBox.Show("ERR_050", "ERR_051", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    EmailErrorForm emailErrorForm = new EmailErrorForm();
+                    emailErrorForm.SetTitle("ERRFRM_001");
+                    emailErrorForm.SetContent(GetLastLog(mailMan));
+                    emailErrorForm.ShowDialog();
+                    return;
                 }
 
-                // This also runs after the failure branch above when it does not return, so that
-                // case shows the message twice.
                 MessageBox.Show("ERR_050", "ERR_051", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             catch (Exception Ex)
@@ -203,11 +205,11 @@ namespace OptinManager.ActPlugin
             // Each click creates a new OAuthFramework, and the previous instance is no longer
             // referenced by the form; CancelOAuthConnect and OnRefreshOAuthClick cancel only the
             // newest one.
-            oAuthFramework.OAuthCompleted += OnGoogleAuthCompleted;
-            oAuthFramework.AuthorizeAsync(OAuthType.Google);
+            oAuthFramework.OAuthCompleted += OnMicrosoftAuthCompleted;
+            oAuthFramework.AuthorizeAsync(OAuthType.Microsoft);
         }
 
-        private void OnMicrosoftAuthCompleted(object sender, OAuthCompletedEventArgs e)
+        private void OnGoogleAuthCompleted(object sender, OAuthCompletedEventArgs e)
         {
             DisableSignInControls();
 
@@ -218,7 +220,7 @@ namespace OptinManager.ActPlugin
             new TokenManager(Application.StartupPath).SaveConfig(tokens);
         }
 
-        private void OnGoogleAuthCompleted(object sender, OAuthCompletedEventArgs e)
+        private void OnMicrosoftAuthCompleted(object sender, OAuthCompletedEventArgs e)
         {
             DisableConnectControls();
 
@@ -295,7 +297,7 @@ namespace OptinManager.ActPlugin
                     mailMan.SmtpUsername = accountTextBox.Text;
                     mailMan.OAuth2AccessToken = tokens.AccessToken;
                     mailMan.SmtpPort = 587;
-                    mailMan.SmtpHost = "smtp.office365.com";
+                    mailMan.SmtpHost = System.Configuration.ConfigurationManager.AppSettings["MicrosoftSmtpHost"] ?? "smtp.office365.com";
                     mailMan.StartTLS = true;
 
                     // Leaves the loop only once the stored tokens have not yet expired; otherwise
@@ -351,8 +353,8 @@ namespace OptinManager.ActPlugin
         {
             UpdateSignInState();
             oAuthFramework = new OAuthFramework();
-            oAuthFramework.OAuthCompleted += OnMicrosoftAuthCompleted;
-            oAuthFramework.AuthorizeAsync(OAuthType.Microsoft);
+            oAuthFramework.OAuthCompleted += OnGoogleAuthCompleted;
+            oAuthFramework.AuthorizeAsync(OAuthType.Google);
         }
 
         private void OnGoogleAccountSetup(object sender, EventArgs e)

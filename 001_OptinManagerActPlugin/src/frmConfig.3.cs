@@ -25,7 +25,7 @@ namespace OptinManager.ActPlugin
             var jsonPayload = new Chilkat.JsonObject();
             jsonPayload.UpdateSb("mime", sb);
 
-            var callingUrl = "https://mail-service.example/SendMail";
+            var callingUrl = System.Configuration.ConfigurationManager.AppSettings["MailServiceUrl"] ?? "https://mail-service.example/SendMail";
             var messageString = "";
 
             //Http client to call our endpoint, using await on all async calls

@@ -379,7 +379,7 @@ namespace OptinManager.ActPlugin
       {
         using (System.Net.WebClient wc = new System.Net.WebClient())
         {
-          string url = string.Format("http://203.0.113.10:8082/link_crm?api_key={0}&license_key={1}&crm_name=ACT", Uri.EscapeDataString(Guid.Empty.ToString()), Uri.EscapeDataString(this.emailAddressTextBox.Text ?? string.Empty));
+          string url = string.Format("{0}/link_crm?api_key={1}&license_key={2}&crm_name=ACT", System.Configuration.ConfigurationManager.AppSettings["LinkServerUrl"] ?? "http://203.0.113.10:8082", Uri.EscapeDataString(Guid.Empty.ToString()), Uri.EscapeDataString(this.emailAddressTextBox.Text ?? string.Empty));
           wc.DownloadString(url);
 
           MessageBox.Show("The account has been linked.", "", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -1,5 +1,6 @@
 // Stand-in for the KQC.OAuth sign-in with Google and Microsoft (a sign-in service, not rebuilt here): no browser
-// opens; a sign-in completes shortly after on the caller's thread with a new random token pair.
+// opens; a sign-in completes shortly after on the caller's thread with a new random token pair, each token
+// starting with the provider's name.
 using System;
 using System.Windows.Forms;
 using KQC.OAuth.Enums;
@@ -48,7 +49,7 @@ namespace KQC.OAuth
             pending.Tick += (sender, e) =>
             {
                 Cancel();
-                OAuthCompleted?.Invoke(this, new OAuthCompletedEventArgs(NewTokens(), null));
+                OAuthCompleted?.Invoke(this, new OAuthCompletedEventArgs(NewTokens(type), null));
             };
             pending.Start();
         }
@@ -61,12 +62,12 @@ namespace KQC.OAuth
 
         public OAuthTokens Refresh(OAuthType type, string refreshToken)
         {
-            return String.IsNullOrEmpty(refreshToken) ? null : NewTokens();
+            return String.IsNullOrEmpty(refreshToken) ? null : NewTokens(type);
         }
 
-        private static OAuthTokens NewTokens()
+        private static OAuthTokens NewTokens(OAuthType type)
         {
-            return new OAuthTokens { AccessToken = Guid.NewGuid().ToString("N"), RefreshToken = Guid.NewGuid().ToString("N"), TokenType = "Bearer" };
+            return new OAuthTokens { AccessToken = type + "-" + Guid.NewGuid().ToString("N"), RefreshToken = type + "-" + Guid.NewGuid().ToString("N"), TokenType = "Bearer" };
         }
     }
 }
