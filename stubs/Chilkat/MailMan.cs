@@ -46,11 +46,7 @@ namespace Chilkat
                     if (login && !String.IsNullOrEmpty(SmtpUsername))
                     {
                         bool oauth = SmtpAuthMethod == "XOAUTH2";
-                        var credentials = new NetworkCredential(SmtpUsername, oauth ? OAuth2AccessToken : SmtpPassword);
-                        if (String.IsNullOrEmpty(SmtpAuthMethod))
-                            client.Authenticate(credentials);
-                        else
-                            client.Authenticate(SaslMechanism.Create(SmtpAuthMethod, credentials));
+                        client.Authenticate(SaslMechanism.Create(SmtpAuthMethod, new NetworkCredential(SmtpUsername, oauth ? OAuth2AccessToken : SmtpPassword)));
                     }
 
                     action(client);
