@@ -31,7 +31,8 @@ namespace Servers
                 while (true)
                 {
                     TcpClient client = listener.AcceptTcpClient();
-                    new Thread(() => Serve(client)) { IsBackground = true }.Start();
+                    // A client that drops its connection (as one speaking TLS on connect does) ends only its own session.
+                    new Thread(() => { try { Serve(client); } catch (IOException) { } }) { IsBackground = true }.Start();
                 }
             }) { IsBackground = true }.Start();
         }
