@@ -48,6 +48,13 @@ namespace OptinManager.Tests
                 Assert.Equal("sender@example.org", ((MailboxAddress)message.To[0]).Address);
                 Assert.Equal("Test email", message.Subject);
             }
+
+            // The TLS choice (saved as UseTLS) asks for STARTTLS, which this server doesn't offer, not TLS on connect.
+            using (var dialog = SmtpPage("sender@example.org", "s3cret", 587))
+            {
+                dialog.Get<RadioButton>("plainAuthRadio").Checked = true;
+                Assert.Equal(new[] { "ERR_051: ERR_050" }, dialog.Click("testButton"));
+            }
         }
 
         [Fact]

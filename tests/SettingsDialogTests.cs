@@ -34,6 +34,16 @@ namespace OptinManager.Tests
                 Assert.Equal("mail.example.org", dialog.Get<TextBox>("hostTextBox").Text);
                 Assert.Equal(2525, dialog.Get<NumericUpDown>("portNumeric").Value);
             }
+
+            // A port above the spinner's range, as its old upper limit 65536 let a user save, loads as 65535 and the
+            // settings after it still load.
+            saved.SMTPPort = 65536;
+            using (var dialog = new ConfigDialog(saved: saved))
+            {
+                Assert.Equal(65535, dialog.Get<NumericUpDown>("portNumeric").Value);
+                Assert.Equal("Meeting Held", dialog.Get<ComboBox>("folderComboBox").Text);
+                Assert.Equal("reply@example.org", dialog.Get<TextBox>("replyAddressTextBox").Text);
+            }
         }
 
         [Fact]

@@ -33,8 +33,8 @@ namespace OptinManager.ActPlugin
                 // NumericUpDown.Value is a decimal; Convert.ToInt32 rounds any fractional part.
                 mailMan.SmtpPort = Convert.ToInt32(portNumeric.Value);
                 mailMan.SmtpHost = hostTextBox.Text;
-                mailMan.SmtpSsl = plainAuthRadio.Checked;
-                mailMan.StartTLS = sslRadio.Checked;
+                mailMan.SmtpSsl = sslRadio.Checked;
+                mailMan.StartTLS = plainAuthRadio.Checked;
 
                 // The connection and login are probed only after a send fails, to tell an
                 // unreachable server apart from a rejected login; if both pass, the failed send's

@@ -551,7 +551,7 @@ namespace OptinManager.ActPlugin
             | System.Windows.Forms.AnchorStyles.Right)));
             this.portNumeric.Location = new System.Drawing.Point(162, 115);
             this.portNumeric.Maximum = new decimal(new int[] {
-            65536,
+            65535,
             0,
             0,
             0});

@@ -168,8 +168,10 @@ namespace OptinManager.ActPlugin
 
         #endregion Obtain Contact Fields
       }
-      catch
-      { }
+      catch (Exception e)
+      {
+        MessageBox.Show(e.Message);
+      }
 
       try
       {
@@ -185,20 +187,20 @@ namespace OptinManager.ActPlugin
         this.recipientTextBox.Text = cis.LoginUsername;
         this.fromNameTextBox.Text = saes.DecryptString(cis.LoginPassword);
         this.hostTextBox.Text = cis.EndPoint;
-        this.portNumeric.Value = cis.SMTPPort;
+        this.portNumeric.Value = Math.Min(Math.Max(cis.SMTPPort, this.portNumeric.Minimum), this.portNumeric.Maximum);
         this.plainAuthRadio.Checked = cis.UseTLS;
         this.sslRadio.Checked = cis.UseSSL;
         this.folderComboBox.SelectedIndex = this.folderComboBox.FindStringExact(cis.HistoryTypeID);
         this.emailAddressTextBox.Text = cis.KyloToLicense;
         this.subjectTextBox.Text = cis.VerifiedStatus;
         this.tokenTextBox.Text = cis.InvalidStatus;
-        this.batchSizeNumericUpDown.Value = cis.ActivitiesLimit;
+        this.batchSizeNumericUpDown.Value = Math.Min(Math.Max(cis.ActivitiesLimit, this.batchSizeNumericUpDown.Minimum), this.batchSizeNumericUpDown.Maximum);
         this.enableCheckBox.Checked = cis.MarkUnsubscribed;
-        this.retryDelayNumericUpDown.Value = cis.ReverifyThreshold;
-        this.retryCountNumericUpDown.Value = cis.FailReverifyThreshold;
-        this.fieldComboBox.SelectedIndex = this.fieldComboBox.FindString(cis.PublicEndpointKey);
+        this.retryDelayNumericUpDown.Value = Math.Min(Math.Max(cis.ReverifyThreshold, this.retryDelayNumericUpDown.Minimum), this.retryDelayNumericUpDown.Maximum);
+        this.retryCountNumericUpDown.Value = Math.Min(Math.Max(cis.FailReverifyThreshold, this.retryCountNumericUpDown.Minimum), this.retryCountNumericUpDown.Maximum);
+        this.fieldComboBox.SelectedIndex = this.fieldComboBox.FindStringExact(cis.PublicEndpointKey);
         this.replyAddressTextBox.Text = saes.DecryptString(cis.PublicEndpointValue);
-        this.contactKeyComboBox.SelectedIndex = this.contactKeyComboBox.FindString(cis.EmailField);
+        this.contactKeyComboBox.SelectedIndex = this.contactKeyComboBox.FindStringExact(cis.EmailField);
         this.manualRadio.Checked = cis.SMTPLoginType == EmailType.SMTP;
 
         if (cis.SMTPLoginType == EmailType.Microsoft)
@@ -466,6 +468,7 @@ namespace OptinManager.ActPlugin
             if (l.Name == _listName)
             {
               exist = true;
+              newField.Attributes[Act.Framework.Database.FieldProperty.PickListInfo] = new Act.Framework.Database.PickListAttribute(l, true, false, false, false);
             }
           }
 
