@@ -28,9 +28,9 @@ namespace OptinManager.Tests
         private static ConfigDialog SmtpPage(string sender, string password, int port)
         {
             var dialog = new ConfigDialog();
-            dialog.Get<TextBox>("serverAddressTextBox").Text = sender;
-            dialog.Get<TextBox>("recipientTextBox").Text = "mailer";
-            dialog.Get<TextBox>("fromNameTextBox").Text = password;
+            dialog.Get<TextBox>("senderTextBox").Text = sender;
+            dialog.Get<TextBox>("userNameTextBox").Text = "mailer";
+            dialog.Get<TextBox>("passwordTextBox").Text = password;
             dialog.Get<TextBox>("hostTextBox").Text = "127.0.0.1";
             dialog.Get<NumericUpDown>("portNumeric").Value = port;
             return dialog;
@@ -52,7 +52,7 @@ namespace OptinManager.Tests
             // The TLS choice (saved as UseTLS) asks for STARTTLS, which this server doesn't offer, not TLS on connect.
             using (var dialog = SmtpPage("sender@example.org", "s3cret", 587))
             {
-                dialog.Get<RadioButton>("plainAuthRadio").Checked = true;
+                dialog.Get<RadioButton>("tlsRadio").Checked = true;
                 Assert.Equal(new[] { "ERR_051: ERR_050" }, dialog.Click("testButton"));
             }
         }
@@ -78,8 +78,8 @@ namespace OptinManager.Tests
         }
 
         [Theory]
-        [InlineData("oauthRadio", "verifyButton", "connectProgress", "Microsoft-")]
-        [InlineData("advancedRadio", "disconnectButton", "disconnectProgressPanel", "Google-")]
+        [InlineData("microsoftRadio", "microsoftSignInButton", "microsoftProgressPanel", "Microsoft-")]
+        [InlineData("googleRadio", "googleSignInButton", "googleProgressPanel", "Google-")]
         public void EachPageSignsInWithItsOwnProvider(string radio, string signIn, string panel, string provider)
         {
             using (var dialog = new ConfigDialog())
@@ -100,8 +100,8 @@ namespace OptinManager.Tests
         }
 
         [Theory]
-        [InlineData("oauthRadio", "verifyButton", "connectButton2", "connectProgress")]
-        [InlineData("advancedRadio", "disconnectButton", "refreshButton", "disconnectProgressPanel")]
+        [InlineData("microsoftRadio", "microsoftSignInButton", "microsoftCancelButton", "microsoftProgressPanel")]
+        [InlineData("googleRadio", "googleSignInButton", "googleCancelButton", "googleProgressPanel")]
         public void CancelledSignInSavesNoTokens(string radio, string signIn, string cancel, string panel)
         {
             using (var dialog = new ConfigDialog())
@@ -120,8 +120,8 @@ namespace OptinManager.Tests
         private ConfigDialog MicrosoftPage(string account)
         {
             var dialog = new ConfigDialog();
-            dialog.ChooseLoginType("oauthRadio");
-            dialog.Get<TextBox>("accountTextBox").Text = account;
+            dialog.ChooseLoginType("microsoftRadio");
+            dialog.Get<TextBox>("microsoftAccountTextBox").Text = account;
             return dialog;
         }
 
@@ -131,7 +131,7 @@ namespace OptinManager.Tests
             tokens.SaveConfig(new OAuthTokens { AccessToken = "saved-token", RefreshToken = "refresh" });
             using (var dialog = MicrosoftPage("owner@example.org"))
             {
-                Assert.Equal(new[] { ": ERR_050" }, dialog.Click("connectButton"));
+                Assert.Equal(new[] { ": ERR_050" }, dialog.Click("microsoftVerifyButton"));
                 Assert.Equal("SMTP login owner@example.org by XOAUTH2 with token saved-token", StandIns.LastLine("SMTP login"));
                 Assert.Equal("owner@example.org", ((MailboxAddress)StandIns.LastMessage().To[0]).Address);
             }
@@ -143,7 +143,7 @@ namespace OptinManager.Tests
             tokens.SaveConfig(new OAuthTokens { AccessToken = "old-token", RefreshToken = "refresh", ExpiresAt = DateTime.Now.AddMinutes(-1) });
             using (var dialog = MicrosoftPage("owner@example.org"))
             {
-                Assert.Equal(new[] { ": ERR_050" }, dialog.Click("connectButton"));
+                Assert.Equal(new[] { ": ERR_050" }, dialog.Click("microsoftVerifyButton"));
                 OAuthTokens renewed = tokens.LoadConfig();
                 Assert.StartsWith("Microsoft-", renewed.AccessToken);
                 Assert.True(renewed.ExpiresAt > DateTime.Now);
@@ -155,11 +155,11 @@ namespace OptinManager.Tests
         public void VerifyMicrosoftAsksForASignInAndAnAccount()
         {
             using (var dialog = MicrosoftPage("owner@example.org"))
-                Assert.EndsWith(": Please sign in to the mail account first.", Assert.Single(dialog.Click("connectButton")));
+                Assert.EndsWith(": Please sign in to the mail account first.", Assert.Single(dialog.Click("microsoftVerifyButton")));
 
             tokens.SaveConfig(new OAuthTokens { AccessToken = "saved-token" });
             using (var dialog = MicrosoftPage(" "))
-                Assert.Equal(new[] { ": Please enter the mail account." }, dialog.Click("connectButton"));
+                Assert.Equal(new[] { ": Please enter the mail account." }, dialog.Click("microsoftVerifyButton"));
         }
 
         [Theory]
@@ -170,10 +170,10 @@ namespace OptinManager.Tests
             tokens.SaveConfig(new OAuthTokens { AccessToken = "saved-token", RefreshToken = "refresh", ExpiresAt = DateTime.Now.AddMinutes(minutesLeft) });
             using (var dialog = new ConfigDialog())
             {
-                dialog.ChooseLoginType("advancedRadio");
-                dialog.Get<TextBox>("oauthSenderTextBox").Text = "owner@example.org";
+                dialog.ChooseLoginType("googleRadio");
+                dialog.Get<TextBox>("googleSenderTextBox").Text = "owner@example.org";
 
-                Assert.Equal(new[] { ": ERR_050" }, dialog.Click("linkAccountButton"));
+                Assert.Equal(new[] { ": ERR_050" }, dialog.Click("googleVerifyButton"));
 
                 Assert.StartsWith("HTTP POST /SendMail Bearer " + usedToken, StandIns.LastLine("HTTP POST"));
                 Assert.Equal(StandIns.LastLine("HTTP POST").Substring("HTTP POST /SendMail Bearer ".Length), tokens.LoadConfig().AccessToken);
@@ -189,8 +189,8 @@ namespace OptinManager.Tests
         {
             using (var dialog = new ConfigDialog())
             {
-                dialog.Get<TextBox>("emailAddressTextBox").Text = "licence@example.org";
-                Assert.Equal(new[] { ": The account could not be linked." }, dialog.Click("authorizeLinkLabel"));
+                dialog.Get<TextBox>("licenseEmailTextBox").Text = "licence@example.org";
+                Assert.Equal(new[] { ": The account could not be linked." }, dialog.Click("linkAccountLinkLabel"));
                 Assert.Equal("HTTP GET /link_crm?api_key=00000000-0000-0000-0000-000000000000&license_key=licence%40example.org&crm_name=ACT", StandIns.LastLine("HTTP GET"));
             }
         }

@@ -36,7 +36,7 @@ namespace OptinManager.Tests
                         if (dialog == null)
                             return;
                         timer.Stop();
-                        var fields = (ComboBox)typeof(frmConfig).GetField("contactKeyComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                        var fields = (ComboBox)typeof(frmConfig).GetField("emailStatusFieldComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
                         listedFields = fields.Items.Cast<string>().ToArray();
                         dialog.Close();
                     };

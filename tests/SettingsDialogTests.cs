@@ -24,13 +24,13 @@ namespace OptinManager.Tests
             };
             using (var dialog = new ConfigDialog(saved: saved))
             {
-                Assert.Equal(new[] { "Call Completed", "E-mail Sent", "Meeting Held" }, dialog.Get<ComboBox>("folderComboBox").Items.Cast<object>().Select(item => item.ToString()));
-                Assert.Equal(new[] { "", "BUSINESS_EMAIL", "COMPANY", "CONTACT", "PHONE" }, dialog.Get<ComboBox>("contactKeyComboBox").Items.Cast<string>());
-                Assert.Equal("Meeting Held", dialog.Get<ComboBox>("folderComboBox").Text);
-                Assert.Equal("BUSINESS_EMAIL", dialog.Get<ComboBox>("contactKeyComboBox").Text);
-                Assert.Equal("PHONE", dialog.Get<ComboBox>("fieldComboBox").Text);
-                Assert.Equal("s3cret", dialog.Get<TextBox>("fromNameTextBox").Text);
-                Assert.Equal("reply@example.org", dialog.Get<TextBox>("replyAddressTextBox").Text);
+                Assert.Equal(new[] { "Call Completed", "E-mail Sent", "Meeting Held" }, dialog.Get<ComboBox>("historyTypeComboBox").Items.Cast<object>().Select(item => item.ToString()));
+                Assert.Equal(new[] { "", "BUSINESS_EMAIL", "COMPANY", "CONTACT", "PHONE" }, dialog.Get<ComboBox>("emailStatusFieldComboBox").Items.Cast<string>());
+                Assert.Equal("Meeting Held", dialog.Get<ComboBox>("historyTypeComboBox").Text);
+                Assert.Equal("BUSINESS_EMAIL", dialog.Get<ComboBox>("emailStatusFieldComboBox").Text);
+                Assert.Equal("PHONE", dialog.Get<ComboBox>("unsubscribeFieldComboBox").Text);
+                Assert.Equal("s3cret", dialog.Get<TextBox>("passwordTextBox").Text);
+                Assert.Equal("reply@example.org", dialog.Get<TextBox>("publicEndpointValueTextBox").Text);
                 Assert.Equal("mail.example.org", dialog.Get<TextBox>("hostTextBox").Text);
                 Assert.Equal(2525, dialog.Get<NumericUpDown>("portNumeric").Value);
             }
@@ -41,8 +41,8 @@ namespace OptinManager.Tests
             using (var dialog = new ConfigDialog(saved: saved))
             {
                 Assert.Equal(65535, dialog.Get<NumericUpDown>("portNumeric").Value);
-                Assert.Equal("Meeting Held", dialog.Get<ComboBox>("folderComboBox").Text);
-                Assert.Equal("reply@example.org", dialog.Get<TextBox>("replyAddressTextBox").Text);
+                Assert.Equal("Meeting Held", dialog.Get<ComboBox>("historyTypeComboBox").Text);
+                Assert.Equal("reply@example.org", dialog.Get<TextBox>("publicEndpointValueTextBox").Text);
             }
         }
 
@@ -51,23 +51,23 @@ namespace OptinManager.Tests
         {
             using (var dialog = new ConfigDialog())
             {
-                dialog.Get<ComboBox>("folderComboBox").SelectedItem = dialog.Get<ComboBox>("folderComboBox").Items[1];
-                dialog.Get<TextBox>("emailAddressTextBox").Text = "licence@example.org";
-                dialog.Get<TextBox>("serverAddressTextBox").Text = "sender@example.org";
-                dialog.Get<TextBox>("recipientTextBox").Text = "mailer";
-                dialog.Get<TextBox>("fromNameTextBox").Text = "s3cret";
+                dialog.Get<ComboBox>("historyTypeComboBox").SelectedItem = dialog.Get<ComboBox>("historyTypeComboBox").Items[1];
+                dialog.Get<TextBox>("licenseEmailTextBox").Text = "licence@example.org";
+                dialog.Get<TextBox>("senderTextBox").Text = "sender@example.org";
+                dialog.Get<TextBox>("userNameTextBox").Text = "mailer";
+                dialog.Get<TextBox>("passwordTextBox").Text = "s3cret";
                 dialog.Get<TextBox>("hostTextBox").Text = "mail.example.org";
                 dialog.Get<NumericUpDown>("portNumeric").Value = 465;
-                dialog.Get<RadioButton>("plainAuthRadio").Checked = true;
-                dialog.Get<ComboBox>("contactKeyComboBox").SelectedItem = "BUSINESS_EMAIL";
-                dialog.Get<ComboBox>("fieldComboBox").SelectedItem = "PHONE";
-                dialog.Get<TextBox>("replyAddressTextBox").Text = "reply@example.org";
-                dialog.Get<TextBox>("subjectTextBox").Text = "ok";
-                dialog.Get<TextBox>("tokenTextBox").Text = "bad";
-                dialog.Get<NumericUpDown>("batchSizeNumericUpDown").Value = 50;
+                dialog.Get<RadioButton>("tlsRadio").Checked = true;
+                dialog.Get<ComboBox>("emailStatusFieldComboBox").SelectedItem = "BUSINESS_EMAIL";
+                dialog.Get<ComboBox>("unsubscribeFieldComboBox").SelectedItem = "PHONE";
+                dialog.Get<TextBox>("publicEndpointValueTextBox").Text = "reply@example.org";
+                dialog.Get<TextBox>("verifiedStatusTextBox").Text = "ok";
+                dialog.Get<TextBox>("invalidStatusTextBox").Text = "bad";
+                dialog.Get<NumericUpDown>("activitiesLimitNumericUpDown").Value = 50;
                 dialog.Get<CheckBox>("enableCheckBox").Checked = true;
-                dialog.Get<NumericUpDown>("retryDelayNumericUpDown").Value = 30;
-                dialog.Get<NumericUpDown>("retryCountNumericUpDown").Value = 3;
+                dialog.Get<NumericUpDown>("reverifyThresholdNumericUpDown").Value = 30;
+                dialog.Get<NumericUpDown>("failReverifyThresholdNumericUpDown").Value = 3;
 
                 Assert.Empty(dialog.Click("saveButton"));
 
@@ -89,8 +89,8 @@ namespace OptinManager.Tests
             {
                 Assert.Equal(new[] { "title_success: Please select a history type." }, dialog.Click("saveButton"));
 
-                dialog.Get<ComboBox>("folderComboBox").SelectedIndex = 0;
-                dialog.Get<TextBox>("emailAddressTextBox").Text = "not an address";
+                dialog.Get<ComboBox>("historyTypeComboBox").SelectedIndex = 0;
+                dialog.Get<TextBox>("licenseEmailTextBox").Text = "not an address";
                 Assert.Equal(new[] { ": Please enter a valid email address." }, dialog.Click("saveButton"));
                 Assert.Null(dialog.Settings.GetConfigurationItem<ConfigurationItem>());
 
@@ -106,17 +106,17 @@ namespace OptinManager.Tests
             using (var dialog = new ConfigDialog())
             {
                 Assert.Equal(new[] { "title_success: The required fields do not exist. Do you want to create them now?", "title_success: The required field has been created." },
-                    dialog.Click("browseButton", DialogResult.Yes));
+                    dialog.Click("createStatusFieldButton", DialogResult.Yes));
 
                 FieldDescriptor field = dialog.Framework.Fields.GetFieldDescriptors(RecordType.Contact).Single(f => f.Name == "OPTMAN_EMAIL_STAUS");
                 var pickList = ((PickListAttribute)field.Attributes[FieldProperty.PickListInfo]).PickList;
                 Assert.Equal("list_EMAIL_STATUS", pickList.Name);
                 Assert.Equal(new[] { "verified", "invalid" }, pickList.Items.Select(item => item.Text));
                 Assert.Same(pickList, dialog.Framework.PickLists.GetPickLists().Single());
-                Assert.Equal("OPTMAN_EMAIL_STAUS", dialog.Get<ComboBox>("contactKeyComboBox").Text);
+                Assert.Equal("OPTMAN_EMAIL_STAUS", dialog.Get<ComboBox>("emailStatusFieldComboBox").Text);
                 Assert.False(dialog.Framework.Database.IsLocked);
 
-                Assert.Equal(new[] { ": The required fields already exist." }, dialog.Click("browseButton"));
+                Assert.Equal(new[] { ": The required fields already exist." }, dialog.Click("createStatusFieldButton"));
             }
         }
 
@@ -127,11 +127,11 @@ namespace OptinManager.Tests
             framework.CurrentUser.Role = framework.Roles.Role_Standard;
             using (var dialog = new ConfigDialog(framework))
             {
-                Assert.Equal(new[] { ": Only administrators or managers can create the required fields." }, dialog.Click("browseButton"));
-                Assert.Equal(new[] { ": FRMCONFIG_35" }, dialog.Click("selectListButton"));
+                Assert.Equal(new[] { ": Only administrators or managers can create the required fields." }, dialog.Click("createStatusFieldButton"));
+                Assert.Equal(new[] { ": FRMCONFIG_35" }, dialog.Click("createUnsubscribeFieldButton"));
 
                 framework.CurrentUser.Role = framework.Roles.Role_Manager;
-                Assert.Single(dialog.Click("browseButton", DialogResult.No));
+                Assert.Single(dialog.Click("createStatusFieldButton", DialogResult.No));
                 Assert.Equal(4, framework.Fields.GetFieldDescriptors(RecordType.Contact).Length);
             }
         }
@@ -141,14 +141,14 @@ namespace OptinManager.Tests
         {
             using (var dialog = new ConfigDialog())
             {
-                Assert.Equal(new[] { "GLB_15: FRMCONFIG_34", "title_success: The required field has been created." }, dialog.Click("selectListButton", DialogResult.Yes));
+                Assert.Equal(new[] { "GLB_15: FRMCONFIG_34", "title_success: The required field has been created." }, dialog.Click("createUnsubscribeFieldButton", DialogResult.Yes));
 
                 Assert.Equal(FieldDataType.Boolean, dialog.Framework.Fields.GetFieldDescriptors(RecordType.Contact).Single(f => f.Name == "UnsubscribedAllContacts").DataType);
-                ComboBox fieldComboBox = dialog.Get<ComboBox>("fieldComboBox");
-                Assert.Equal("UnsubscribedAllContacts", fieldComboBox.SelectedItem);
-                Assert.Contains("BUSINESS_EMAIL", fieldComboBox.Items.Cast<string>());
+                ComboBox unsubscribeFieldComboBox = dialog.Get<ComboBox>("unsubscribeFieldComboBox");
+                Assert.Equal("UnsubscribedAllContacts", unsubscribeFieldComboBox.SelectedItem);
+                Assert.Contains("BUSINESS_EMAIL", unsubscribeFieldComboBox.Items.Cast<string>());
 
-                Assert.Equal(new[] { ": FRMCONFIG_36" }, dialog.Click("selectListButton"));
+                Assert.Equal(new[] { ": FRMCONFIG_36" }, dialog.Click("createUnsubscribeFieldButton"));
             }
         }
 
@@ -157,18 +157,18 @@ namespace OptinManager.Tests
         {
             using (var dialog = new ConfigDialog())
             {
-                TablessControl pages = dialog.Get<TablessControl>("tabControl");
-                dialog.Get<RadioButton>("oauthRadio").Checked = true;
-                Assert.Same(dialog.Get<TabPage>("oauthTab"), pages.SelectedTab);
-                dialog.Get<RadioButton>("advancedRadio").Checked = true;
-                Assert.Same(dialog.Get<TabPage>("advancedTab"), pages.SelectedTab);
-                dialog.Get<RadioButton>("manualRadio").Checked = true;
-                Assert.Same(dialog.Get<TabPage>("mailTabPage"), pages.SelectedTab);
+                TablessControl pages = dialog.Get<TablessControl>("loginTypeTabControl");
+                dialog.Get<RadioButton>("microsoftRadio").Checked = true;
+                Assert.Same(dialog.Get<TabPage>("microsoftTabPage"), pages.SelectedTab);
+                dialog.Get<RadioButton>("googleRadio").Checked = true;
+                Assert.Same(dialog.Get<TabPage>("googleTabPage"), pages.SelectedTab);
+                dialog.Get<RadioButton>("smtpRadio").Checked = true;
+                Assert.Same(dialog.Get<TabPage>("smtpTabPage"), pages.SelectedTab);
 
                 dialog.Get<CheckBox>("enableCheckBox").Checked = true;
-                Assert.True(dialog.Get<GroupBox>("authGroupBox2").Enabled);
+                Assert.True(dialog.Get<GroupBox>("reverifyGroupBox").Enabled);
                 dialog.Get<CheckBox>("enableCheckBox").Checked = false;
-                Assert.False(dialog.Get<GroupBox>("authGroupBox2").Enabled);
+                Assert.False(dialog.Get<GroupBox>("reverifyGroupBox").Enabled);
             }
         }
     }

@@ -13,40 +13,40 @@ namespace OptinManager.ActPlugin
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmConfig));
             this.saveButton = new System.Windows.Forms.Button();
             this.cancelButton = new System.Windows.Forms.Button();
-            this.smtpGroupBox = new System.Windows.Forms.GroupBox();
+            this.licenseGroupBox = new System.Windows.Forms.GroupBox();
             this.helpLinkLabel = new System.Windows.Forms.LinkLabel();
-            this.authorizeLinkLabel = new System.Windows.Forms.LinkLabel();
-            this.signUpLinkLabel = new System.Windows.Forms.LinkLabel();
-            this.emailAddressTextBox = new System.Windows.Forms.TextBox();
-            this.emailAddressLabel = new System.Windows.Forms.Label();
-            this.passwordLabel = new System.Windows.Forms.Label();
+            this.linkAccountLinkLabel = new System.Windows.Forms.LinkLabel();
+            this.supportLinkLabel = new System.Windows.Forms.LinkLabel();
+            this.licenseEmailTextBox = new System.Windows.Forms.TextBox();
+            this.licenseEmailLabel = new System.Windows.Forms.Label();
+            this.authenticationLabel = new System.Windows.Forms.Label();
             this.settingsTabControl = new System.Windows.Forms.TabControl();
             this.generalTabPage = new System.Windows.Forms.TabPage();
             this.descriptionLabel = new System.Windows.Forms.Label();
-            this.advancedTabPage = new System.Windows.Forms.TabPage();
-            this.mailboxGroupBox = new System.Windows.Forms.GroupBox();
-            this.tokenTextBox = new System.Windows.Forms.TextBox();
-            this.subjectTextBox = new System.Windows.Forms.TextBox();
-            this.subjectLabel = new System.Windows.Forms.Label();
-            this.tokenLabel = new System.Windows.Forms.Label();
-            this.clientIdLabel = new System.Windows.Forms.Label();
-            this.authGroupBox = new System.Windows.Forms.GroupBox();
-            this.contactKeyLabel = new System.Windows.Forms.Label();
-            this.browseButton = new System.Windows.Forms.Button();
-            this.contactKeyComboBox = new System.Windows.Forms.ComboBox();
+            this.emailStatusTabPage = new System.Windows.Forms.TabPage();
+            this.statusValuesGroupBox = new System.Windows.Forms.GroupBox();
+            this.invalidStatusTextBox = new System.Windows.Forms.TextBox();
+            this.verifiedStatusTextBox = new System.Windows.Forms.TextBox();
+            this.invalidStatusLabel = new System.Windows.Forms.Label();
+            this.verifiedStatusLabel = new System.Windows.Forms.Label();
+            this.statusNoteLabel = new System.Windows.Forms.Label();
+            this.statusFieldGroupBox = new System.Windows.Forms.GroupBox();
+            this.statusFieldLabel = new System.Windows.Forms.Label();
+            this.createStatusFieldButton = new System.Windows.Forms.Button();
+            this.emailStatusFieldComboBox = new System.Windows.Forms.ComboBox();
             this.accountTabPage = new System.Windows.Forms.TabPage();
-            this.oauthInfoLabel = new System.Windows.Forms.Label();
-            this.advancedRadio = new System.Windows.Forms.RadioButton();
-            this.oauthRadio = new System.Windows.Forms.RadioButton();
-            this.manualRadio = new System.Windows.Forms.RadioButton();
-            this.tabControl = new TablessControl();
-            this.mailTabPage = new System.Windows.Forms.TabPage();
+            this.loginTypeLabel = new System.Windows.Forms.Label();
+            this.googleRadio = new System.Windows.Forms.RadioButton();
+            this.microsoftRadio = new System.Windows.Forms.RadioButton();
+            this.smtpRadio = new System.Windows.Forms.RadioButton();
+            this.loginTypeTabControl = new TablessControl();
+            this.smtpTabPage = new System.Windows.Forms.TabPage();
             this.testButton = new System.Windows.Forms.Button();
             this.serverAddressLabel = new System.Windows.Forms.Label();
-            this.serverAddressTextBox = new System.Windows.Forms.TextBox();
-            this.recipientTextBox = new System.Windows.Forms.TextBox();
-            this.fromNameTextBox = new System.Windows.Forms.TextBox();
-            this.plainAuthRadio = new System.Windows.Forms.RadioButton();
+            this.senderTextBox = new System.Windows.Forms.TextBox();
+            this.userNameTextBox = new System.Windows.Forms.TextBox();
+            this.passwordTextBox = new System.Windows.Forms.TextBox();
+            this.tlsRadio = new System.Windows.Forms.RadioButton();
             this.fromNameLabel = new System.Windows.Forms.Label();
             this.sslRadio = new System.Windows.Forms.RadioButton();
             this.hostLabel = new System.Windows.Forms.Label();
@@ -56,60 +56,60 @@ namespace OptinManager.ActPlugin
             this.hostTextBox = new System.Windows.Forms.TextBox();
             this.portLabel = new System.Windows.Forms.Label();
             this.userNameLabel = new System.Windows.Forms.Label();
-            this.oauthTab = new System.Windows.Forms.TabPage();
-            this.connectButton = new DevExpress.XtraEditors.SimpleButton();
-            this.connectButton2 = new System.Windows.Forms.Button();
-            this.accountTextBox = new System.Windows.Forms.TextBox();
-            this.sharedFromLabel = new System.Windows.Forms.Label();
-            this.verifyButton = new DevExpress.XtraEditors.SimpleButton();
-            this.connectProgress = new DevExpress.XtraWaitForm.ProgressPanel();
-            this.advancedTab = new System.Windows.Forms.TabPage();
-            this.linkAccountButton = new DevExpress.XtraEditors.SimpleButton();
-            this.refreshButton = new System.Windows.Forms.Button();
-            this.oauthSenderTextBox = new System.Windows.Forms.TextBox();
-            this.oauthSenderLabel = new System.Windows.Forms.Label();
-            this.disconnectButton = new DevExpress.XtraEditors.SimpleButton();
-            this.disconnectProgressPanel = new DevExpress.XtraWaitForm.ProgressPanel();
-            this.providerGroupBox = new System.Windows.Forms.GroupBox();
-            this.folderComboBox = new System.Windows.Forms.ComboBox();
-            this.folderLabel = new System.Windows.Forms.Label();
+            this.microsoftTabPage = new System.Windows.Forms.TabPage();
+            this.microsoftVerifyButton = new DevExpress.XtraEditors.SimpleButton();
+            this.microsoftCancelButton = new System.Windows.Forms.Button();
+            this.microsoftAccountTextBox = new System.Windows.Forms.TextBox();
+            this.microsoftAccountLabel = new System.Windows.Forms.Label();
+            this.microsoftSignInButton = new DevExpress.XtraEditors.SimpleButton();
+            this.microsoftProgressPanel = new DevExpress.XtraWaitForm.ProgressPanel();
+            this.googleTabPage = new System.Windows.Forms.TabPage();
+            this.googleVerifyButton = new DevExpress.XtraEditors.SimpleButton();
+            this.googleCancelButton = new System.Windows.Forms.Button();
+            this.googleSenderTextBox = new System.Windows.Forms.TextBox();
+            this.googleSenderLabel = new System.Windows.Forms.Label();
+            this.googleSignInButton = new DevExpress.XtraEditors.SimpleButton();
+            this.googleProgressPanel = new DevExpress.XtraWaitForm.ProgressPanel();
+            this.historyTypeGroupBox = new System.Windows.Forms.GroupBox();
+            this.historyTypeComboBox = new System.Windows.Forms.ComboBox();
+            this.historyTypeLabel = new System.Windows.Forms.Label();
             this.advancedTabPageSettings = new System.Windows.Forms.TabPage();
-            this.authGroupBox2 = new System.Windows.Forms.GroupBox();
-            this.retryCountNumericUpDown = new System.Windows.Forms.NumericUpDown();
-            this.retryDelayNumericUpDown = new System.Windows.Forms.NumericUpDown();
-            this.retryCountLabel = new System.Windows.Forms.Label();
-            this.retryDelayLabel = new System.Windows.Forms.Label();
-            this.retryNoteLabel = new System.Windows.Forms.Label();
+            this.reverifyGroupBox = new System.Windows.Forms.GroupBox();
+            this.failReverifyThresholdNumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.reverifyThresholdNumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.reverifyNoteLabel = new System.Windows.Forms.Label();
+            this.failReverifyThresholdLabel = new System.Windows.Forms.Label();
+            this.reverifyThresholdLabel = new System.Windows.Forms.Label();
             this.enableCheckBox = new System.Windows.Forms.CheckBox();
-            this.batchSizeLabel = new System.Windows.Forms.Label();
-            this.batchSizeNumericUpDown = new System.Windows.Forms.NumericUpDown();
-            this.timeoutLabel = new System.Windows.Forms.Label();
+            this.activitiesLimitUnitLabel = new System.Windows.Forms.Label();
+            this.activitiesLimitNumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.activitiesLimitLabel = new System.Windows.Forms.Label();
             this.accountTabPageSettings = new System.Windows.Forms.TabPage();
-            this.fieldComboBox = new System.Windows.Forms.ComboBox();
-            this.replyAddressTextBox = new System.Windows.Forms.TextBox();
-            this.selectListButton = new System.Windows.Forms.Button();
-            this.listLabel = new System.Windows.Forms.Label();
-            this.replyAddressLabel = new System.Windows.Forms.Label();
-            this.fromAddressLabel = new System.Windows.Forms.Label();
+            this.unsubscribeFieldComboBox = new System.Windows.Forms.ComboBox();
+            this.publicEndpointValueTextBox = new System.Windows.Forms.TextBox();
+            this.createUnsubscribeFieldButton = new System.Windows.Forms.Button();
+            this.publicEndpointValueLabel = new System.Windows.Forms.Label();
+            this.unsubscribeFieldLabel = new System.Windows.Forms.Label();
+            this.unsubscribeNoteLabel = new System.Windows.Forms.Label();
             this.formAssistant = new DevExpress.XtraBars.FormAssistant();
-            this.smtpGroupBox.SuspendLayout();
+            this.licenseGroupBox.SuspendLayout();
             this.settingsTabControl.SuspendLayout();
             this.generalTabPage.SuspendLayout();
-            this.advancedTabPage.SuspendLayout();
-            this.mailboxGroupBox.SuspendLayout();
-            this.authGroupBox.SuspendLayout();
+            this.emailStatusTabPage.SuspendLayout();
+            this.statusValuesGroupBox.SuspendLayout();
+            this.statusFieldGroupBox.SuspendLayout();
             this.accountTabPage.SuspendLayout();
-            this.tabControl.SuspendLayout();
-            this.mailTabPage.SuspendLayout();
+            this.loginTypeTabControl.SuspendLayout();
+            this.smtpTabPage.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.portNumeric)).BeginInit();
-            this.oauthTab.SuspendLayout();
-            this.advancedTab.SuspendLayout();
-            this.providerGroupBox.SuspendLayout();
+            this.microsoftTabPage.SuspendLayout();
+            this.googleTabPage.SuspendLayout();
+            this.historyTypeGroupBox.SuspendLayout();
             this.advancedTabPageSettings.SuspendLayout();
-            this.authGroupBox2.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.retryCountNumericUpDown)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.retryDelayNumericUpDown)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.batchSizeNumericUpDown)).BeginInit();
+            this.reverifyGroupBox.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.failReverifyThresholdNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.reverifyThresholdNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.activitiesLimitNumericUpDown)).BeginInit();
             this.accountTabPageSettings.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -133,19 +133,19 @@ namespace OptinManager.ActPlugin
             this.cancelButton.UseVisualStyleBackColor = true;
             this.cancelButton.Click += new System.EventHandler(this.CloseForm);
             // 
-            // smtpGroupBox
+            // licenseGroupBox
             // 
-            this.smtpGroupBox.Controls.Add(this.helpLinkLabel);
-            this.smtpGroupBox.Controls.Add(this.authorizeLinkLabel);
-            this.smtpGroupBox.Controls.Add(this.signUpLinkLabel);
-            this.smtpGroupBox.Controls.Add(this.emailAddressTextBox);
-            this.smtpGroupBox.Controls.Add(this.emailAddressLabel);
-            this.smtpGroupBox.Location = new System.Drawing.Point(6, 6);
-            this.smtpGroupBox.Name = "";
-            this.smtpGroupBox.Size = new System.Drawing.Size(589, 67);
-            this.smtpGroupBox.TabIndex = 13;
-            this.smtpGroupBox.TabStop = false;
-            this.smtpGroupBox.Text = "";
+            this.licenseGroupBox.Controls.Add(this.helpLinkLabel);
+            this.licenseGroupBox.Controls.Add(this.linkAccountLinkLabel);
+            this.licenseGroupBox.Controls.Add(this.supportLinkLabel);
+            this.licenseGroupBox.Controls.Add(this.licenseEmailTextBox);
+            this.licenseGroupBox.Controls.Add(this.licenseEmailLabel);
+            this.licenseGroupBox.Location = new System.Drawing.Point(6, 6);
+            this.licenseGroupBox.Name = "";
+            this.licenseGroupBox.Size = new System.Drawing.Size(589, 67);
+            this.licenseGroupBox.TabIndex = 13;
+            this.licenseGroupBox.TabStop = false;
+            this.licenseGroupBox.Text = "";
             // 
             // helpLinkLabel
             // 
@@ -158,56 +158,56 @@ namespace OptinManager.ActPlugin
             this.helpLinkLabel.Text = "";
             this.helpLinkLabel.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnHelpLinkClicked);
             // 
-            // authorizeLinkLabel
+            // linkAccountLinkLabel
             // 
-            this.authorizeLinkLabel.AutoSize = true;
-            this.authorizeLinkLabel.Location = new System.Drawing.Point(530, 20);
-            this.authorizeLinkLabel.Name = "";
-            this.authorizeLinkLabel.Size = new System.Drawing.Size(59, 13);
-            this.authorizeLinkLabel.TabIndex = 4;
-            this.authorizeLinkLabel.TabStop = true;
-            this.authorizeLinkLabel.Text = "";
-            this.authorizeLinkLabel.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.DownloadAuthorizationPage);
+            this.linkAccountLinkLabel.AutoSize = true;
+            this.linkAccountLinkLabel.Location = new System.Drawing.Point(530, 20);
+            this.linkAccountLinkLabel.Name = "";
+            this.linkAccountLinkLabel.Size = new System.Drawing.Size(59, 13);
+            this.linkAccountLinkLabel.TabIndex = 4;
+            this.linkAccountLinkLabel.TabStop = true;
+            this.linkAccountLinkLabel.Text = "";
+            this.linkAccountLinkLabel.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.DownloadAuthorizationPage);
             // 
-            // signUpLinkLabel
+            // supportLinkLabel
             // 
-            this.signUpLinkLabel.AutoSize = true;
-            this.signUpLinkLabel.Location = new System.Drawing.Point(159, 40);
-            this.signUpLinkLabel.Name = "";
-            this.signUpLinkLabel.Size = new System.Drawing.Size(82, 13);
-            this.signUpLinkLabel.TabIndex = 3;
-            this.signUpLinkLabel.TabStop = true;
-            this.signUpLinkLabel.Text = "";
-            this.signUpLinkLabel.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OpenHelpLink);
+            this.supportLinkLabel.AutoSize = true;
+            this.supportLinkLabel.Location = new System.Drawing.Point(159, 40);
+            this.supportLinkLabel.Name = "";
+            this.supportLinkLabel.Size = new System.Drawing.Size(82, 13);
+            this.supportLinkLabel.TabIndex = 3;
+            this.supportLinkLabel.TabStop = true;
+            this.supportLinkLabel.Text = "";
+            this.supportLinkLabel.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OpenHelpLink);
             // 
-            // emailAddressTextBox
+            // licenseEmailTextBox
             // 
-            this.emailAddressTextBox.Location = new System.Drawing.Point(162, 17);
-            this.emailAddressTextBox.Name = "";
-            this.emailAddressTextBox.Size = new System.Drawing.Size(362, 21);
-            this.emailAddressTextBox.TabIndex = 1;
+            this.licenseEmailTextBox.Location = new System.Drawing.Point(162, 17);
+            this.licenseEmailTextBox.Name = "";
+            this.licenseEmailTextBox.Size = new System.Drawing.Size(362, 21);
+            this.licenseEmailTextBox.TabIndex = 1;
             // 
-            // emailAddressLabel
+            // licenseEmailLabel
             // 
-            this.emailAddressLabel.AutoSize = true;
-            this.emailAddressLabel.Location = new System.Drawing.Point(6, 20);
-            this.emailAddressLabel.Name = "";
-            this.emailAddressLabel.Size = new System.Drawing.Size(64, 13);
-            this.emailAddressLabel.TabIndex = 0;
-            this.emailAddressLabel.Text = "";
+            this.licenseEmailLabel.AutoSize = true;
+            this.licenseEmailLabel.Location = new System.Drawing.Point(6, 20);
+            this.licenseEmailLabel.Name = "";
+            this.licenseEmailLabel.Size = new System.Drawing.Size(64, 13);
+            this.licenseEmailLabel.TabIndex = 0;
+            this.licenseEmailLabel.Text = "";
             // 
-            // passwordLabel
+            // authenticationLabel
             // 
-            this.passwordLabel.Location = new System.Drawing.Point(12, 86);
-            this.passwordLabel.Name = "";
-            this.passwordLabel.Size = new System.Drawing.Size(577, 29);
-            this.passwordLabel.TabIndex = 2;
-            this.passwordLabel.Text = "";
+            this.authenticationLabel.Location = new System.Drawing.Point(12, 86);
+            this.authenticationLabel.Name = "";
+            this.authenticationLabel.Size = new System.Drawing.Size(577, 29);
+            this.authenticationLabel.TabIndex = 2;
+            this.authenticationLabel.Text = "";
             // 
             // settingsTabControl
             // 
             this.settingsTabControl.Controls.Add(this.generalTabPage);
-            this.settingsTabControl.Controls.Add(this.advancedTabPage);
+            this.settingsTabControl.Controls.Add(this.emailStatusTabPage);
             this.settingsTabControl.Controls.Add(this.accountTabPage);
             this.settingsTabControl.Controls.Add(this.advancedTabPageSettings);
             this.settingsTabControl.Controls.Add(this.accountTabPageSettings);
@@ -220,9 +220,9 @@ namespace OptinManager.ActPlugin
             // generalTabPage
             // 
             this.generalTabPage.BackColor = System.Drawing.SystemColors.Control;
-            this.generalTabPage.Controls.Add(this.smtpGroupBox);
+            this.generalTabPage.Controls.Add(this.licenseGroupBox);
             this.generalTabPage.Controls.Add(this.descriptionLabel);
-            this.generalTabPage.Controls.Add(this.passwordLabel);
+            this.generalTabPage.Controls.Add(this.authenticationLabel);
             this.generalTabPage.Location = new System.Drawing.Point(4, 22);
             this.generalTabPage.Name = "tabPage1";
             this.generalTabPage.Padding = new System.Windows.Forms.Padding(3);
@@ -238,122 +238,122 @@ namespace OptinManager.ActPlugin
             this.descriptionLabel.TabIndex = 2;
             this.descriptionLabel.Text = "";
             // 
-            // advancedTabPage
+            // emailStatusTabPage
             // 
-            this.advancedTabPage.BackColor = System.Drawing.SystemColors.Control;
-            this.advancedTabPage.Controls.Add(this.mailboxGroupBox);
-            this.advancedTabPage.Controls.Add(this.authGroupBox);
-            this.advancedTabPage.Location = new System.Drawing.Point(4, 22);
-            this.advancedTabPage.Name = "tabPage3";
-            this.advancedTabPage.Padding = new System.Windows.Forms.Padding(3);
-            this.advancedTabPage.Size = new System.Drawing.Size(616, 356);
-            this.advancedTabPage.TabIndex = 2;
-            this.advancedTabPage.Text = "";
+            this.emailStatusTabPage.BackColor = System.Drawing.SystemColors.Control;
+            this.emailStatusTabPage.Controls.Add(this.statusValuesGroupBox);
+            this.emailStatusTabPage.Controls.Add(this.statusFieldGroupBox);
+            this.emailStatusTabPage.Location = new System.Drawing.Point(4, 22);
+            this.emailStatusTabPage.Name = "tabPage3";
+            this.emailStatusTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.emailStatusTabPage.Size = new System.Drawing.Size(616, 356);
+            this.emailStatusTabPage.TabIndex = 2;
+            this.emailStatusTabPage.Text = "";
             // 
-            // mailboxGroupBox
+            // statusValuesGroupBox
             // 
-            this.mailboxGroupBox.Controls.Add(this.tokenTextBox);
-            this.mailboxGroupBox.Controls.Add(this.subjectTextBox);
-            this.mailboxGroupBox.Controls.Add(this.subjectLabel);
-            this.mailboxGroupBox.Controls.Add(this.tokenLabel);
-            this.mailboxGroupBox.Controls.Add(this.clientIdLabel);
-            this.mailboxGroupBox.Location = new System.Drawing.Point(6, 72);
-            this.mailboxGroupBox.Name = "";
-            this.mailboxGroupBox.Size = new System.Drawing.Size(604, 112);
-            this.mailboxGroupBox.TabIndex = 4;
-            this.mailboxGroupBox.TabStop = false;
-            this.mailboxGroupBox.Text = "";
+            this.statusValuesGroupBox.Controls.Add(this.invalidStatusTextBox);
+            this.statusValuesGroupBox.Controls.Add(this.verifiedStatusTextBox);
+            this.statusValuesGroupBox.Controls.Add(this.invalidStatusLabel);
+            this.statusValuesGroupBox.Controls.Add(this.verifiedStatusLabel);
+            this.statusValuesGroupBox.Controls.Add(this.statusNoteLabel);
+            this.statusValuesGroupBox.Location = new System.Drawing.Point(6, 72);
+            this.statusValuesGroupBox.Name = "";
+            this.statusValuesGroupBox.Size = new System.Drawing.Size(604, 112);
+            this.statusValuesGroupBox.TabIndex = 4;
+            this.statusValuesGroupBox.TabStop = false;
+            this.statusValuesGroupBox.Text = "";
             // 
-            // tokenTextBox
+            // invalidStatusTextBox
             // 
-            this.tokenTextBox.Location = new System.Drawing.Point(120, 81);
-            this.tokenTextBox.Name = "";
-            this.tokenTextBox.Size = new System.Drawing.Size(273, 21);
-            this.tokenTextBox.TabIndex = 3;
+            this.invalidStatusTextBox.Location = new System.Drawing.Point(120, 81);
+            this.invalidStatusTextBox.Name = "";
+            this.invalidStatusTextBox.Size = new System.Drawing.Size(273, 21);
+            this.invalidStatusTextBox.TabIndex = 3;
             // 
-            // subjectTextBox
+            // verifiedStatusTextBox
             // 
-            this.subjectTextBox.Location = new System.Drawing.Point(120, 47);
-            this.subjectTextBox.Name = "";
-            this.subjectTextBox.Size = new System.Drawing.Size(273, 21);
-            this.subjectTextBox.TabIndex = 2;
+            this.verifiedStatusTextBox.Location = new System.Drawing.Point(120, 47);
+            this.verifiedStatusTextBox.Name = "";
+            this.verifiedStatusTextBox.Size = new System.Drawing.Size(273, 21);
+            this.verifiedStatusTextBox.TabIndex = 2;
             // 
-            // subjectLabel
+            // invalidStatusLabel
             // 
-            this.subjectLabel.AutoSize = true;
-            this.subjectLabel.Location = new System.Drawing.Point(6, 84);
-            this.subjectLabel.Name = "";
-            this.subjectLabel.Size = new System.Drawing.Size(115, 13);
-            this.subjectLabel.TabIndex = 1;
-            this.subjectLabel.Text = "";
+            this.invalidStatusLabel.AutoSize = true;
+            this.invalidStatusLabel.Location = new System.Drawing.Point(6, 84);
+            this.invalidStatusLabel.Name = "";
+            this.invalidStatusLabel.Size = new System.Drawing.Size(115, 13);
+            this.invalidStatusLabel.TabIndex = 1;
+            this.invalidStatusLabel.Text = "";
             // 
-            // tokenLabel
+            // verifiedStatusLabel
             // 
-            this.tokenLabel.AutoSize = true;
-            this.tokenLabel.Location = new System.Drawing.Point(6, 50);
-            this.tokenLabel.Name = "";
-            this.tokenLabel.Size = new System.Drawing.Size(107, 13);
-            this.tokenLabel.TabIndex = 1;
-            this.tokenLabel.Text = "";
+            this.verifiedStatusLabel.AutoSize = true;
+            this.verifiedStatusLabel.Location = new System.Drawing.Point(6, 50);
+            this.verifiedStatusLabel.Name = "";
+            this.verifiedStatusLabel.Size = new System.Drawing.Size(107, 13);
+            this.verifiedStatusLabel.TabIndex = 1;
+            this.verifiedStatusLabel.Text = "";
             // 
-            // clientIdLabel
+            // statusNoteLabel
             // 
-            this.clientIdLabel.Location = new System.Drawing.Point(6, 21);
-            this.clientIdLabel.Name = "";
-            this.clientIdLabel.Size = new System.Drawing.Size(592, 29);
-            this.clientIdLabel.TabIndex = 0;
-            this.clientIdLabel.Text = "";
+            this.statusNoteLabel.Location = new System.Drawing.Point(6, 21);
+            this.statusNoteLabel.Name = "";
+            this.statusNoteLabel.Size = new System.Drawing.Size(592, 29);
+            this.statusNoteLabel.TabIndex = 0;
+            this.statusNoteLabel.Text = "";
             // 
-            // authGroupBox
+            // statusFieldGroupBox
             // 
-            this.authGroupBox.Controls.Add(this.contactKeyLabel);
-            this.authGroupBox.Controls.Add(this.browseButton);
-            this.authGroupBox.Controls.Add(this.contactKeyComboBox);
-            this.authGroupBox.Location = new System.Drawing.Point(6, 6);
-            this.authGroupBox.Name = "";
-            this.authGroupBox.Size = new System.Drawing.Size(604, 60);
-            this.authGroupBox.TabIndex = 3;
-            this.authGroupBox.TabStop = false;
-            this.authGroupBox.Text = "";
+            this.statusFieldGroupBox.Controls.Add(this.statusFieldLabel);
+            this.statusFieldGroupBox.Controls.Add(this.createStatusFieldButton);
+            this.statusFieldGroupBox.Controls.Add(this.emailStatusFieldComboBox);
+            this.statusFieldGroupBox.Location = new System.Drawing.Point(6, 6);
+            this.statusFieldGroupBox.Name = "";
+            this.statusFieldGroupBox.Size = new System.Drawing.Size(604, 60);
+            this.statusFieldGroupBox.TabIndex = 3;
+            this.statusFieldGroupBox.TabStop = false;
+            this.statusFieldGroupBox.Text = "";
             // 
-            // contactKeyLabel
+            // statusFieldLabel
             // 
-            this.contactKeyLabel.AutoSize = true;
-            this.contactKeyLabel.Location = new System.Drawing.Point(6, 24);
-            this.contactKeyLabel.Name = "";
-            this.contactKeyLabel.Size = new System.Drawing.Size(86, 13);
-            this.contactKeyLabel.TabIndex = 0;
-            this.contactKeyLabel.Text = "";
+            this.statusFieldLabel.AutoSize = true;
+            this.statusFieldLabel.Location = new System.Drawing.Point(6, 24);
+            this.statusFieldLabel.Name = "";
+            this.statusFieldLabel.Size = new System.Drawing.Size(86, 13);
+            this.statusFieldLabel.TabIndex = 0;
+            this.statusFieldLabel.Text = "";
             // 
-            // browseButton
+            // createStatusFieldButton
             // 
-            this.browseButton.Location = new System.Drawing.Point(399, 19);
-            this.browseButton.Name = "";
-            this.browseButton.Size = new System.Drawing.Size(75, 23);
-            this.browseButton.TabIndex = 2;
-            this.browseButton.Text = "";
-            this.browseButton.UseVisualStyleBackColor = true;
-            this.browseButton.Click += new System.EventHandler(this.InitializeSetup);
+            this.createStatusFieldButton.Location = new System.Drawing.Point(399, 19);
+            this.createStatusFieldButton.Name = "";
+            this.createStatusFieldButton.Size = new System.Drawing.Size(75, 23);
+            this.createStatusFieldButton.TabIndex = 2;
+            this.createStatusFieldButton.Text = "";
+            this.createStatusFieldButton.UseVisualStyleBackColor = true;
+            this.createStatusFieldButton.Click += new System.EventHandler(this.InitializeSetup);
             // 
-            // contactKeyComboBox
+            // emailStatusFieldComboBox
             // 
-            this.contactKeyComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.contactKeyComboBox.FormattingEnabled = true;
-            this.contactKeyComboBox.Location = new System.Drawing.Point(120, 21);
-            this.contactKeyComboBox.Name = "";
-            this.contactKeyComboBox.Size = new System.Drawing.Size(273, 21);
-            this.contactKeyComboBox.Sorted = true;
-            this.contactKeyComboBox.TabIndex = 1;
+            this.emailStatusFieldComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.emailStatusFieldComboBox.FormattingEnabled = true;
+            this.emailStatusFieldComboBox.Location = new System.Drawing.Point(120, 21);
+            this.emailStatusFieldComboBox.Name = "";
+            this.emailStatusFieldComboBox.Size = new System.Drawing.Size(273, 21);
+            this.emailStatusFieldComboBox.Sorted = true;
+            this.emailStatusFieldComboBox.TabIndex = 1;
             // 
             // accountTabPage
             // 
             this.accountTabPage.BackColor = System.Drawing.SystemColors.Control;
-            this.accountTabPage.Controls.Add(this.oauthInfoLabel);
-            this.accountTabPage.Controls.Add(this.advancedRadio);
-            this.accountTabPage.Controls.Add(this.oauthRadio);
-            this.accountTabPage.Controls.Add(this.manualRadio);
-            this.accountTabPage.Controls.Add(this.tabControl);
-            this.accountTabPage.Controls.Add(this.providerGroupBox);
+            this.accountTabPage.Controls.Add(this.loginTypeLabel);
+            this.accountTabPage.Controls.Add(this.googleRadio);
+            this.accountTabPage.Controls.Add(this.microsoftRadio);
+            this.accountTabPage.Controls.Add(this.smtpRadio);
+            this.accountTabPage.Controls.Add(this.loginTypeTabControl);
+            this.accountTabPage.Controls.Add(this.historyTypeGroupBox);
             this.accountTabPage.Location = new System.Drawing.Point(4, 22);
             this.accountTabPage.Name = "tabPage2";
             this.accountTabPage.Padding = new System.Windows.Forms.Padding(3);
@@ -361,85 +361,85 @@ namespace OptinManager.ActPlugin
             this.accountTabPage.TabIndex = 1;
             this.accountTabPage.Text = "";
             // 
-            // oauthInfoLabel
+            // loginTypeLabel
             // 
-            this.oauthInfoLabel.AutoSize = true;
-            this.oauthInfoLabel.Location = new System.Drawing.Point(13, 11);
-            this.oauthInfoLabel.Name = "";
-            this.oauthInfoLabel.Size = new System.Drawing.Size(227, 13);
-            this.oauthInfoLabel.TabIndex = 32;
-            this.oauthInfoLabel.Text = "";
+            this.loginTypeLabel.AutoSize = true;
+            this.loginTypeLabel.Location = new System.Drawing.Point(13, 11);
+            this.loginTypeLabel.Name = "";
+            this.loginTypeLabel.Size = new System.Drawing.Size(227, 13);
+            this.loginTypeLabel.TabIndex = 32;
+            this.loginTypeLabel.Text = "";
             // 
-            // advancedRadio
+            // googleRadio
             // 
-            this.advancedRadio.AutoSize = true;
-            this.advancedRadio.Location = new System.Drawing.Point(150, 30);
-            this.advancedRadio.Name = "";
-            this.advancedRadio.Size = new System.Drawing.Size(58, 17);
-            this.advancedRadio.TabIndex = 31;
-            this.advancedRadio.Text = "";
-            this.advancedRadio.UseVisualStyleBackColor = true;
-            this.advancedRadio.CheckedChanged += new System.EventHandler(this.SwitchTabByRadio);
+            this.googleRadio.AutoSize = true;
+            this.googleRadio.Location = new System.Drawing.Point(150, 30);
+            this.googleRadio.Name = "";
+            this.googleRadio.Size = new System.Drawing.Size(58, 17);
+            this.googleRadio.TabIndex = 31;
+            this.googleRadio.Text = "";
+            this.googleRadio.UseVisualStyleBackColor = true;
+            this.googleRadio.CheckedChanged += new System.EventHandler(this.SwitchTabByRadio);
             // 
-            // oauthRadio
+            // microsoftRadio
             // 
-            this.oauthRadio.AutoSize = true;
-            this.oauthRadio.Location = new System.Drawing.Point(72, 30);
-            this.oauthRadio.Name = "";
-            this.oauthRadio.Size = new System.Drawing.Size(69, 17);
-            this.oauthRadio.TabIndex = 30;
-            this.oauthRadio.Text = "";
-            this.oauthRadio.UseVisualStyleBackColor = true;
-            this.oauthRadio.CheckedChanged += new System.EventHandler(this.SwitchTabByRadio);
+            this.microsoftRadio.AutoSize = true;
+            this.microsoftRadio.Location = new System.Drawing.Point(72, 30);
+            this.microsoftRadio.Name = "";
+            this.microsoftRadio.Size = new System.Drawing.Size(69, 17);
+            this.microsoftRadio.TabIndex = 30;
+            this.microsoftRadio.Text = "";
+            this.microsoftRadio.UseVisualStyleBackColor = true;
+            this.microsoftRadio.CheckedChanged += new System.EventHandler(this.SwitchTabByRadio);
             // 
-            // manualRadio
+            // smtpRadio
             // 
-            this.manualRadio.AutoSize = true;
-            this.manualRadio.Checked = true;
-            this.manualRadio.Location = new System.Drawing.Point(13, 30);
-            this.manualRadio.Name = "";
-            this.manualRadio.Size = new System.Drawing.Size(51, 17);
-            this.manualRadio.TabIndex = 29;
-            this.manualRadio.TabStop = true;
-            this.manualRadio.Text = "";
-            this.manualRadio.UseVisualStyleBackColor = true;
-            this.manualRadio.CheckedChanged += new System.EventHandler(this.SwitchTabByRadio);
+            this.smtpRadio.AutoSize = true;
+            this.smtpRadio.Checked = true;
+            this.smtpRadio.Location = new System.Drawing.Point(13, 30);
+            this.smtpRadio.Name = "";
+            this.smtpRadio.Size = new System.Drawing.Size(51, 17);
+            this.smtpRadio.TabIndex = 29;
+            this.smtpRadio.TabStop = true;
+            this.smtpRadio.Text = "";
+            this.smtpRadio.UseVisualStyleBackColor = true;
+            this.smtpRadio.CheckedChanged += new System.EventHandler(this.SwitchTabByRadio);
             // 
-            // tabControl
+            // loginTypeTabControl
             // 
-            this.tabControl.Controls.Add(this.mailTabPage);
-            this.tabControl.Controls.Add(this.oauthTab);
-            this.tabControl.Controls.Add(this.advancedTab);
-            this.tabControl.Location = new System.Drawing.Point(12, 56);
-            this.tabControl.Name = "";
-            this.tabControl.SelectedIndex = 0;
-            this.tabControl.Size = new System.Drawing.Size(598, 211);
-            this.tabControl.TabIndex = 13;
+            this.loginTypeTabControl.Controls.Add(this.smtpTabPage);
+            this.loginTypeTabControl.Controls.Add(this.microsoftTabPage);
+            this.loginTypeTabControl.Controls.Add(this.googleTabPage);
+            this.loginTypeTabControl.Location = new System.Drawing.Point(12, 56);
+            this.loginTypeTabControl.Name = "";
+            this.loginTypeTabControl.SelectedIndex = 0;
+            this.loginTypeTabControl.Size = new System.Drawing.Size(598, 211);
+            this.loginTypeTabControl.TabIndex = 13;
             // 
-            // mailTabPage
+            // smtpTabPage
             // 
-            this.mailTabPage.BackColor = System.Drawing.SystemColors.Control;
-            this.mailTabPage.Controls.Add(this.testButton);
-            this.mailTabPage.Controls.Add(this.serverAddressLabel);
-            this.mailTabPage.Controls.Add(this.serverAddressTextBox);
-            this.mailTabPage.Controls.Add(this.recipientTextBox);
-            this.mailTabPage.Controls.Add(this.fromNameTextBox);
-            this.mailTabPage.Controls.Add(this.plainAuthRadio);
-            this.mailTabPage.Controls.Add(this.fromNameLabel);
-            this.mailTabPage.Controls.Add(this.sslRadio);
-            this.mailTabPage.Controls.Add(this.hostLabel);
-            this.mailTabPage.Controls.Add(this.noSecurityRadioButton);
-            this.mailTabPage.Controls.Add(this.passwordInputLabel);
-            this.mailTabPage.Controls.Add(this.portNumeric);
-            this.mailTabPage.Controls.Add(this.hostTextBox);
-            this.mailTabPage.Controls.Add(this.portLabel);
-            this.mailTabPage.Controls.Add(this.userNameLabel);
-            this.mailTabPage.Location = new System.Drawing.Point(4, 22);
-            this.mailTabPage.Name = "";
-            this.mailTabPage.Padding = new System.Windows.Forms.Padding(3);
-            this.mailTabPage.Size = new System.Drawing.Size(590, 185);
-            this.mailTabPage.TabIndex = 0;
-            this.mailTabPage.Text = "";
+            this.smtpTabPage.BackColor = System.Drawing.SystemColors.Control;
+            this.smtpTabPage.Controls.Add(this.testButton);
+            this.smtpTabPage.Controls.Add(this.serverAddressLabel);
+            this.smtpTabPage.Controls.Add(this.senderTextBox);
+            this.smtpTabPage.Controls.Add(this.userNameTextBox);
+            this.smtpTabPage.Controls.Add(this.passwordTextBox);
+            this.smtpTabPage.Controls.Add(this.tlsRadio);
+            this.smtpTabPage.Controls.Add(this.fromNameLabel);
+            this.smtpTabPage.Controls.Add(this.sslRadio);
+            this.smtpTabPage.Controls.Add(this.hostLabel);
+            this.smtpTabPage.Controls.Add(this.noSecurityRadioButton);
+            this.smtpTabPage.Controls.Add(this.passwordInputLabel);
+            this.smtpTabPage.Controls.Add(this.portNumeric);
+            this.smtpTabPage.Controls.Add(this.hostTextBox);
+            this.smtpTabPage.Controls.Add(this.portLabel);
+            this.smtpTabPage.Controls.Add(this.userNameLabel);
+            this.smtpTabPage.Location = new System.Drawing.Point(4, 22);
+            this.smtpTabPage.Name = "";
+            this.smtpTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.smtpTabPage.Size = new System.Drawing.Size(590, 185);
+            this.smtpTabPage.TabIndex = 0;
+            this.smtpTabPage.Text = "";
             // 
             // testButton
             // 
@@ -460,41 +460,41 @@ namespace OptinManager.ActPlugin
             this.serverAddressLabel.TabIndex = 9;
             this.serverAddressLabel.Text = "";
             // 
-            // serverAddressTextBox
+            // senderTextBox
             // 
-            this.serverAddressTextBox.Location = new System.Drawing.Point(162, 13);
-            this.serverAddressTextBox.Name = "";
-            this.serverAddressTextBox.Size = new System.Drawing.Size(338, 21);
-            this.serverAddressTextBox.TabIndex = 2;
+            this.senderTextBox.Location = new System.Drawing.Point(162, 13);
+            this.senderTextBox.Name = "";
+            this.senderTextBox.Size = new System.Drawing.Size(338, 21);
+            this.senderTextBox.TabIndex = 2;
             // 
-            // recipientTextBox
+            // userNameTextBox
             // 
-            this.recipientTextBox.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.userNameTextBox.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.recipientTextBox.Location = new System.Drawing.Point(162, 37);
-            this.recipientTextBox.Name = "";
-            this.recipientTextBox.Size = new System.Drawing.Size(399, 21);
-            this.recipientTextBox.TabIndex = 3;
+            this.userNameTextBox.Location = new System.Drawing.Point(162, 37);
+            this.userNameTextBox.Name = "";
+            this.userNameTextBox.Size = new System.Drawing.Size(399, 21);
+            this.userNameTextBox.TabIndex = 3;
             // 
-            // fromNameTextBox
+            // passwordTextBox
             // 
-            this.fromNameTextBox.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.passwordTextBox.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.fromNameTextBox.Location = new System.Drawing.Point(162, 63);
-            this.fromNameTextBox.Name = "";
-            this.fromNameTextBox.PasswordChar = '•';
-            this.fromNameTextBox.Size = new System.Drawing.Size(399, 21);
-            this.fromNameTextBox.TabIndex = 4;
+            this.passwordTextBox.Location = new System.Drawing.Point(162, 63);
+            this.passwordTextBox.Name = "";
+            this.passwordTextBox.PasswordChar = '•';
+            this.passwordTextBox.Size = new System.Drawing.Size(399, 21);
+            this.passwordTextBox.TabIndex = 4;
             // 
-            // plainAuthRadio
+            // tlsRadio
             // 
-            this.plainAuthRadio.AutoSize = true;
-            this.plainAuthRadio.Location = new System.Drawing.Point(270, 141);
-            this.plainAuthRadio.Name = "";
-            this.plainAuthRadio.Size = new System.Drawing.Size(42, 17);
-            this.plainAuthRadio.TabIndex = 9;
-            this.plainAuthRadio.Text = "";
-            this.plainAuthRadio.UseVisualStyleBackColor = true;
+            this.tlsRadio.AutoSize = true;
+            this.tlsRadio.Location = new System.Drawing.Point(270, 141);
+            this.tlsRadio.Name = "";
+            this.tlsRadio.Size = new System.Drawing.Size(42, 17);
+            this.tlsRadio.TabIndex = 9;
+            this.tlsRadio.Text = "";
+            this.tlsRadio.UseVisualStyleBackColor = true;
             // 
             // fromNameLabel
             // 
@@ -592,194 +592,194 @@ namespace OptinManager.ActPlugin
             this.userNameLabel.TabIndex = 2;
             this.userNameLabel.Text = "";
             // 
-            // oauthTab
+            // microsoftTabPage
             // 
-            this.oauthTab.BackColor = System.Drawing.SystemColors.Control;
-            this.oauthTab.Controls.Add(this.connectButton);
-            this.oauthTab.Controls.Add(this.connectButton2);
-            this.oauthTab.Controls.Add(this.accountTextBox);
-            this.oauthTab.Controls.Add(this.sharedFromLabel);
-            this.oauthTab.Controls.Add(this.verifyButton);
-            this.oauthTab.Controls.Add(this.connectProgress);
-            this.oauthTab.Location = new System.Drawing.Point(4, 22);
-            this.oauthTab.Name = "";
-            this.oauthTab.Padding = new System.Windows.Forms.Padding(3);
-            this.oauthTab.Size = new System.Drawing.Size(590, 185);
-            this.oauthTab.TabIndex = 1;
-            this.oauthTab.Text = "";
+            this.microsoftTabPage.BackColor = System.Drawing.SystemColors.Control;
+            this.microsoftTabPage.Controls.Add(this.microsoftVerifyButton);
+            this.microsoftTabPage.Controls.Add(this.microsoftCancelButton);
+            this.microsoftTabPage.Controls.Add(this.microsoftAccountTextBox);
+            this.microsoftTabPage.Controls.Add(this.microsoftAccountLabel);
+            this.microsoftTabPage.Controls.Add(this.microsoftSignInButton);
+            this.microsoftTabPage.Controls.Add(this.microsoftProgressPanel);
+            this.microsoftTabPage.Location = new System.Drawing.Point(4, 22);
+            this.microsoftTabPage.Name = "";
+            this.microsoftTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.microsoftTabPage.Size = new System.Drawing.Size(590, 185);
+            this.microsoftTabPage.TabIndex = 1;
+            this.microsoftTabPage.Text = "";
             // 
-            // connectButton
+            // microsoftVerifyButton
             // 
-            this.connectButton.Location = new System.Drawing.Point(108, 62);
-            this.connectButton.Name = "";
-            this.connectButton.Size = new System.Drawing.Size(265, 23);
-            this.connectButton.TabIndex = 16;
-            this.connectButton.Text = "";
-            this.connectButton.Click += new System.EventHandler(this.OnVerifyAccountClick);
+            this.microsoftVerifyButton.Location = new System.Drawing.Point(108, 62);
+            this.microsoftVerifyButton.Name = "";
+            this.microsoftVerifyButton.Size = new System.Drawing.Size(265, 23);
+            this.microsoftVerifyButton.TabIndex = 16;
+            this.microsoftVerifyButton.Text = "";
+            this.microsoftVerifyButton.Click += new System.EventHandler(this.OnVerifyAccountClick);
             // 
-            // connectButton2
+            // microsoftCancelButton
             // 
-            this.connectButton2.Location = new System.Drawing.Point(193, 109);
-            this.connectButton2.Name = "";
-            this.connectButton2.Size = new System.Drawing.Size(75, 23);
-            this.connectButton2.TabIndex = 15;
-            this.connectButton2.Text = "";
-            this.connectButton2.UseVisualStyleBackColor = true;
-            this.connectButton2.Visible = false;
-            this.connectButton2.Click += new System.EventHandler(this.CancelOAuthConnect);
+            this.microsoftCancelButton.Location = new System.Drawing.Point(193, 109);
+            this.microsoftCancelButton.Name = "";
+            this.microsoftCancelButton.Size = new System.Drawing.Size(75, 23);
+            this.microsoftCancelButton.TabIndex = 15;
+            this.microsoftCancelButton.Text = "";
+            this.microsoftCancelButton.UseVisualStyleBackColor = true;
+            this.microsoftCancelButton.Visible = false;
+            this.microsoftCancelButton.Click += new System.EventHandler(this.CancelOAuthConnect);
             // 
-            // accountTextBox
+            // microsoftAccountTextBox
             // 
-            this.accountTextBox.Location = new System.Drawing.Point(108, 6);
-            this.accountTextBox.Name = "";
-            this.accountTextBox.Size = new System.Drawing.Size(265, 21);
-            this.accountTextBox.TabIndex = 12;
+            this.microsoftAccountTextBox.Location = new System.Drawing.Point(108, 6);
+            this.microsoftAccountTextBox.Name = "";
+            this.microsoftAccountTextBox.Size = new System.Drawing.Size(265, 21);
+            this.microsoftAccountTextBox.TabIndex = 12;
             // 
-            // sharedFromLabel
+            // microsoftAccountLabel
             // 
-            this.sharedFromLabel.AutoSize = true;
-            this.sharedFromLabel.Location = new System.Drawing.Point(13, 9);
-            this.sharedFromLabel.Name = "";
-            this.sharedFromLabel.Size = new System.Drawing.Size(77, 13);
-            this.sharedFromLabel.TabIndex = 13;
-            this.sharedFromLabel.Text = "";
+            this.microsoftAccountLabel.AutoSize = true;
+            this.microsoftAccountLabel.Location = new System.Drawing.Point(13, 9);
+            this.microsoftAccountLabel.Name = "";
+            this.microsoftAccountLabel.Size = new System.Drawing.Size(77, 13);
+            this.microsoftAccountLabel.TabIndex = 13;
+            this.microsoftAccountLabel.Text = "";
             // 
-            // verifyButton
+            // microsoftSignInButton
             // 
-            this.verifyButton.Location = new System.Drawing.Point(108, 33);
-            this.verifyButton.Name = "";
-            this.verifyButton.Size = new System.Drawing.Size(265, 23);
-            this.verifyButton.TabIndex = 11;
-            this.verifyButton.Text = "";
-            this.verifyButton.Click += new System.EventHandler(this.OnConnectOAuthClick);
+            this.microsoftSignInButton.Location = new System.Drawing.Point(108, 33);
+            this.microsoftSignInButton.Name = "";
+            this.microsoftSignInButton.Size = new System.Drawing.Size(265, 23);
+            this.microsoftSignInButton.TabIndex = 11;
+            this.microsoftSignInButton.Text = "";
+            this.microsoftSignInButton.Click += new System.EventHandler(this.OnConnectOAuthClick);
             // 
-            // connectProgress
+            // microsoftProgressPanel
             // 
-            this.connectProgress.Appearance.BackColor = System.Drawing.Color.Transparent;
-            this.connectProgress.Appearance.Options.UseBackColor = true;
-            this.connectProgress.ContentAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            this.connectProgress.Description = "";
-            this.connectProgress.Location = new System.Drawing.Point(10, 6);
-            this.connectProgress.Name = "";
-            this.connectProgress.Size = new System.Drawing.Size(465, 97);
-            this.connectProgress.TabIndex = 14;
-            this.connectProgress.Text = "";
-            this.connectProgress.Visible = false;
-            this.connectProgress.WaitAnimationType = DevExpress.Utils.Animation.WaitingAnimatorType.Ring;
+            this.microsoftProgressPanel.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.microsoftProgressPanel.Appearance.Options.UseBackColor = true;
+            this.microsoftProgressPanel.ContentAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            this.microsoftProgressPanel.Description = "";
+            this.microsoftProgressPanel.Location = new System.Drawing.Point(10, 6);
+            this.microsoftProgressPanel.Name = "";
+            this.microsoftProgressPanel.Size = new System.Drawing.Size(465, 97);
+            this.microsoftProgressPanel.TabIndex = 14;
+            this.microsoftProgressPanel.Text = "";
+            this.microsoftProgressPanel.Visible = false;
+            this.microsoftProgressPanel.WaitAnimationType = DevExpress.Utils.Animation.WaitingAnimatorType.Ring;
             // 
-            // advancedTab
+            // googleTabPage
             // 
-            this.advancedTab.BackColor = System.Drawing.SystemColors.Control;
-            this.advancedTab.Controls.Add(this.linkAccountButton);
-            this.advancedTab.Controls.Add(this.refreshButton);
-            this.advancedTab.Controls.Add(this.oauthSenderTextBox);
-            this.advancedTab.Controls.Add(this.oauthSenderLabel);
-            this.advancedTab.Controls.Add(this.disconnectButton);
-            this.advancedTab.Controls.Add(this.disconnectProgressPanel);
-            this.advancedTab.Location = new System.Drawing.Point(4, 22);
-            this.advancedTab.Name = "";
-            this.advancedTab.Padding = new System.Windows.Forms.Padding(3);
-            this.advancedTab.Size = new System.Drawing.Size(590, 185);
-            this.advancedTab.TabIndex = 2;
-            this.advancedTab.Text = "";
+            this.googleTabPage.BackColor = System.Drawing.SystemColors.Control;
+            this.googleTabPage.Controls.Add(this.googleVerifyButton);
+            this.googleTabPage.Controls.Add(this.googleCancelButton);
+            this.googleTabPage.Controls.Add(this.googleSenderTextBox);
+            this.googleTabPage.Controls.Add(this.googleSenderLabel);
+            this.googleTabPage.Controls.Add(this.googleSignInButton);
+            this.googleTabPage.Controls.Add(this.googleProgressPanel);
+            this.googleTabPage.Location = new System.Drawing.Point(4, 22);
+            this.googleTabPage.Name = "";
+            this.googleTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.googleTabPage.Size = new System.Drawing.Size(590, 185);
+            this.googleTabPage.TabIndex = 2;
+            this.googleTabPage.Text = "";
             // 
-            // linkAccountButton
+            // googleVerifyButton
             // 
-            this.linkAccountButton.Location = new System.Drawing.Point(108, 62);
-            this.linkAccountButton.Name = "";
-            this.linkAccountButton.Size = new System.Drawing.Size(265, 23);
-            this.linkAccountButton.TabIndex = 17;
-            this.linkAccountButton.Text = "";
-            this.linkAccountButton.Click += new System.EventHandler(this.OnGoogleAccountSetup);
+            this.googleVerifyButton.Location = new System.Drawing.Point(108, 62);
+            this.googleVerifyButton.Name = "";
+            this.googleVerifyButton.Size = new System.Drawing.Size(265, 23);
+            this.googleVerifyButton.TabIndex = 17;
+            this.googleVerifyButton.Text = "";
+            this.googleVerifyButton.Click += new System.EventHandler(this.OnGoogleAccountSetup);
             // 
-            // refreshButton
+            // googleCancelButton
             // 
-            this.refreshButton.Location = new System.Drawing.Point(195, 114);
-            this.refreshButton.Name = "";
-            this.refreshButton.Size = new System.Drawing.Size(75, 23);
-            this.refreshButton.TabIndex = 16;
-            this.refreshButton.Text = "";
-            this.refreshButton.UseVisualStyleBackColor = true;
-            this.refreshButton.Visible = false;
-            this.refreshButton.Click += new System.EventHandler(this.OnRefreshOAuthClick);
+            this.googleCancelButton.Location = new System.Drawing.Point(195, 114);
+            this.googleCancelButton.Name = "";
+            this.googleCancelButton.Size = new System.Drawing.Size(75, 23);
+            this.googleCancelButton.TabIndex = 16;
+            this.googleCancelButton.Text = "";
+            this.googleCancelButton.UseVisualStyleBackColor = true;
+            this.googleCancelButton.Visible = false;
+            this.googleCancelButton.Click += new System.EventHandler(this.OnRefreshOAuthClick);
             // 
-            // oauthSenderTextBox
+            // googleSenderTextBox
             // 
-            this.oauthSenderTextBox.Location = new System.Drawing.Point(108, 6);
-            this.oauthSenderTextBox.Name = "";
-            this.oauthSenderTextBox.Size = new System.Drawing.Size(265, 21);
-            this.oauthSenderTextBox.TabIndex = 13;
+            this.googleSenderTextBox.Location = new System.Drawing.Point(108, 6);
+            this.googleSenderTextBox.Name = "";
+            this.googleSenderTextBox.Size = new System.Drawing.Size(265, 21);
+            this.googleSenderTextBox.TabIndex = 13;
             // 
-            // oauthSenderLabel
+            // googleSenderLabel
             // 
-            this.oauthSenderLabel.AutoSize = true;
-            this.oauthSenderLabel.Location = new System.Drawing.Point(13, 9);
-            this.oauthSenderLabel.Name = "";
-            this.oauthSenderLabel.Size = new System.Drawing.Size(77, 13);
-            this.oauthSenderLabel.TabIndex = 14;
-            this.oauthSenderLabel.Text = "";
+            this.googleSenderLabel.AutoSize = true;
+            this.googleSenderLabel.Location = new System.Drawing.Point(13, 9);
+            this.googleSenderLabel.Name = "";
+            this.googleSenderLabel.Size = new System.Drawing.Size(77, 13);
+            this.googleSenderLabel.TabIndex = 14;
+            this.googleSenderLabel.Text = "";
             // 
-            // disconnectButton
+            // googleSignInButton
             // 
-            this.disconnectButton.Location = new System.Drawing.Point(108, 33);
-            this.disconnectButton.Name = "";
-            this.disconnectButton.Size = new System.Drawing.Size(265, 23);
-            this.disconnectButton.TabIndex = 12;
-            this.disconnectButton.Text = "";
-            this.disconnectButton.Click += new System.EventHandler(this.OnConnectClick);
+            this.googleSignInButton.Location = new System.Drawing.Point(108, 33);
+            this.googleSignInButton.Name = "";
+            this.googleSignInButton.Size = new System.Drawing.Size(265, 23);
+            this.googleSignInButton.TabIndex = 12;
+            this.googleSignInButton.Text = "";
+            this.googleSignInButton.Click += new System.EventHandler(this.OnConnectClick);
             // 
-            // disconnectProgressPanel
+            // googleProgressPanel
             // 
-            this.disconnectProgressPanel.Appearance.BackColor = System.Drawing.Color.Transparent;
-            this.disconnectProgressPanel.Appearance.Options.UseBackColor = true;
-            this.disconnectProgressPanel.ContentAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            this.disconnectProgressPanel.Description = "";
-            this.disconnectProgressPanel.Location = new System.Drawing.Point(15, 0);
-            this.disconnectProgressPanel.Name = "";
-            this.disconnectProgressPanel.Size = new System.Drawing.Size(465, 108);
-            this.disconnectProgressPanel.TabIndex = 15;
-            this.disconnectProgressPanel.Text = "";
-            this.disconnectProgressPanel.Visible = false;
-            this.disconnectProgressPanel.WaitAnimationType = DevExpress.Utils.Animation.WaitingAnimatorType.Ring;
+            this.googleProgressPanel.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.googleProgressPanel.Appearance.Options.UseBackColor = true;
+            this.googleProgressPanel.ContentAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            this.googleProgressPanel.Description = "";
+            this.googleProgressPanel.Location = new System.Drawing.Point(15, 0);
+            this.googleProgressPanel.Name = "";
+            this.googleProgressPanel.Size = new System.Drawing.Size(465, 108);
+            this.googleProgressPanel.TabIndex = 15;
+            this.googleProgressPanel.Text = "";
+            this.googleProgressPanel.Visible = false;
+            this.googleProgressPanel.WaitAnimationType = DevExpress.Utils.Animation.WaitingAnimatorType.Ring;
             // 
-            // providerGroupBox
+            // historyTypeGroupBox
             // 
-            this.providerGroupBox.Controls.Add(this.folderComboBox);
-            this.providerGroupBox.Controls.Add(this.folderLabel);
-            this.providerGroupBox.Location = new System.Drawing.Point(6, 273);
-            this.providerGroupBox.Name = "";
-            this.providerGroupBox.Size = new System.Drawing.Size(589, 61);
-            this.providerGroupBox.TabIndex = 12;
-            this.providerGroupBox.TabStop = false;
-            this.providerGroupBox.Text = "";
+            this.historyTypeGroupBox.Controls.Add(this.historyTypeComboBox);
+            this.historyTypeGroupBox.Controls.Add(this.historyTypeLabel);
+            this.historyTypeGroupBox.Location = new System.Drawing.Point(6, 273);
+            this.historyTypeGroupBox.Name = "";
+            this.historyTypeGroupBox.Size = new System.Drawing.Size(589, 61);
+            this.historyTypeGroupBox.TabIndex = 12;
+            this.historyTypeGroupBox.TabStop = false;
+            this.historyTypeGroupBox.Text = "";
             // 
-            // folderComboBox
+            // historyTypeComboBox
             // 
-            this.folderComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.folderComboBox.FormattingEnabled = true;
-            this.folderComboBox.Location = new System.Drawing.Point(162, 22);
-            this.folderComboBox.Name = "";
-            this.folderComboBox.Size = new System.Drawing.Size(402, 21);
-            this.folderComboBox.Sorted = true;
-            this.folderComboBox.TabIndex = 10;
+            this.historyTypeComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.historyTypeComboBox.FormattingEnabled = true;
+            this.historyTypeComboBox.Location = new System.Drawing.Point(162, 22);
+            this.historyTypeComboBox.Name = "";
+            this.historyTypeComboBox.Size = new System.Drawing.Size(402, 21);
+            this.historyTypeComboBox.Sorted = true;
+            this.historyTypeComboBox.TabIndex = 10;
             // 
-            // folderLabel
+            // historyTypeLabel
             // 
-            this.folderLabel.AutoSize = true;
-            this.folderLabel.Location = new System.Drawing.Point(6, 25);
-            this.folderLabel.Name = "";
-            this.folderLabel.Size = new System.Drawing.Size(72, 13);
-            this.folderLabel.TabIndex = 10;
-            this.folderLabel.Text = "";
+            this.historyTypeLabel.AutoSize = true;
+            this.historyTypeLabel.Location = new System.Drawing.Point(6, 25);
+            this.historyTypeLabel.Name = "";
+            this.historyTypeLabel.Size = new System.Drawing.Size(72, 13);
+            this.historyTypeLabel.TabIndex = 10;
+            this.historyTypeLabel.Text = "";
             // 
             // advancedTabPageSettings
             // 
             this.advancedTabPageSettings.BackColor = System.Drawing.SystemColors.Control;
-            this.advancedTabPageSettings.Controls.Add(this.authGroupBox2);
+            this.advancedTabPageSettings.Controls.Add(this.reverifyGroupBox);
             this.advancedTabPageSettings.Controls.Add(this.enableCheckBox);
-            this.advancedTabPageSettings.Controls.Add(this.batchSizeLabel);
-            this.advancedTabPageSettings.Controls.Add(this.batchSizeNumericUpDown);
-            this.advancedTabPageSettings.Controls.Add(this.timeoutLabel);
+            this.advancedTabPageSettings.Controls.Add(this.activitiesLimitUnitLabel);
+            this.advancedTabPageSettings.Controls.Add(this.activitiesLimitNumericUpDown);
+            this.advancedTabPageSettings.Controls.Add(this.activitiesLimitLabel);
             this.advancedTabPageSettings.Location = new System.Drawing.Point(4, 22);
             this.advancedTabPageSettings.Name = "tabPage4";
             this.advancedTabPageSettings.Padding = new System.Windows.Forms.Padding(3);
@@ -787,67 +787,67 @@ namespace OptinManager.ActPlugin
             this.advancedTabPageSettings.TabIndex = 3;
             this.advancedTabPageSettings.Text = "";
             // 
-            // authGroupBox2
+            // reverifyGroupBox
             // 
-            this.authGroupBox2.Controls.Add(this.retryCountNumericUpDown);
-            this.authGroupBox2.Controls.Add(this.retryDelayNumericUpDown);
-            this.authGroupBox2.Controls.Add(this.retryCountLabel);
-            this.authGroupBox2.Controls.Add(this.retryDelayLabel);
-            this.authGroupBox2.Controls.Add(this.retryNoteLabel);
-            this.authGroupBox2.Enabled = false;
-            this.authGroupBox2.Location = new System.Drawing.Point(9, 67);
-            this.authGroupBox2.Name = "";
-            this.authGroupBox2.Size = new System.Drawing.Size(601, 100);
-            this.authGroupBox2.TabIndex = 4;
-            this.authGroupBox2.TabStop = false;
-            this.authGroupBox2.Text = "";
+            this.reverifyGroupBox.Controls.Add(this.failReverifyThresholdNumericUpDown);
+            this.reverifyGroupBox.Controls.Add(this.reverifyThresholdNumericUpDown);
+            this.reverifyGroupBox.Controls.Add(this.reverifyNoteLabel);
+            this.reverifyGroupBox.Controls.Add(this.failReverifyThresholdLabel);
+            this.reverifyGroupBox.Controls.Add(this.reverifyThresholdLabel);
+            this.reverifyGroupBox.Enabled = false;
+            this.reverifyGroupBox.Location = new System.Drawing.Point(9, 67);
+            this.reverifyGroupBox.Name = "";
+            this.reverifyGroupBox.Size = new System.Drawing.Size(601, 100);
+            this.reverifyGroupBox.TabIndex = 4;
+            this.reverifyGroupBox.TabStop = false;
+            this.reverifyGroupBox.Text = "";
             // 
-            // retryCountNumericUpDown
+            // failReverifyThresholdNumericUpDown
             // 
-            this.retryCountNumericUpDown.Location = new System.Drawing.Point(152, 48);
-            this.retryCountNumericUpDown.Name = "";
-            this.retryCountNumericUpDown.Size = new System.Drawing.Size(120, 21);
-            this.retryCountNumericUpDown.TabIndex = 2;
+            this.failReverifyThresholdNumericUpDown.Location = new System.Drawing.Point(152, 48);
+            this.failReverifyThresholdNumericUpDown.Name = "";
+            this.failReverifyThresholdNumericUpDown.Size = new System.Drawing.Size(120, 21);
+            this.failReverifyThresholdNumericUpDown.TabIndex = 2;
             // 
-            // retryDelayNumericUpDown
+            // reverifyThresholdNumericUpDown
             // 
-            this.retryDelayNumericUpDown.Location = new System.Drawing.Point(152, 21);
-            this.retryDelayNumericUpDown.Maximum = new decimal(new int[] {
+            this.reverifyThresholdNumericUpDown.Location = new System.Drawing.Point(152, 21);
+            this.reverifyThresholdNumericUpDown.Maximum = new decimal(new int[] {
             999999,
             0,
             0,
             0});
-            this.retryDelayNumericUpDown.Name = "";
-            this.retryDelayNumericUpDown.Size = new System.Drawing.Size(120, 21);
-            this.retryDelayNumericUpDown.TabIndex = 1;
+            this.reverifyThresholdNumericUpDown.Name = "";
+            this.reverifyThresholdNumericUpDown.Size = new System.Drawing.Size(120, 21);
+            this.reverifyThresholdNumericUpDown.TabIndex = 1;
             // 
-            // retryCountLabel
+            // reverifyNoteLabel
             // 
-            this.retryCountLabel.AutoSize = true;
-            this.retryCountLabel.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.retryCountLabel.Location = new System.Drawing.Point(9, 80);
-            this.retryCountLabel.Name = "";
-            this.retryCountLabel.Size = new System.Drawing.Size(410, 13);
-            this.retryCountLabel.TabIndex = 0;
-            this.retryCountLabel.Text = "";
+            this.reverifyNoteLabel.AutoSize = true;
+            this.reverifyNoteLabel.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.reverifyNoteLabel.Location = new System.Drawing.Point(9, 80);
+            this.reverifyNoteLabel.Name = "";
+            this.reverifyNoteLabel.Size = new System.Drawing.Size(410, 13);
+            this.reverifyNoteLabel.TabIndex = 0;
+            this.reverifyNoteLabel.Text = "";
             // 
-            // retryDelayLabel
+            // failReverifyThresholdLabel
             // 
-            this.retryDelayLabel.AutoSize = true;
-            this.retryDelayLabel.Location = new System.Drawing.Point(10, 50);
-            this.retryDelayLabel.Name = "";
-            this.retryDelayLabel.Size = new System.Drawing.Size(135, 13);
-            this.retryDelayLabel.TabIndex = 0;
-            this.retryDelayLabel.Text = "";
+            this.failReverifyThresholdLabel.AutoSize = true;
+            this.failReverifyThresholdLabel.Location = new System.Drawing.Point(10, 50);
+            this.failReverifyThresholdLabel.Name = "";
+            this.failReverifyThresholdLabel.Size = new System.Drawing.Size(135, 13);
+            this.failReverifyThresholdLabel.TabIndex = 0;
+            this.failReverifyThresholdLabel.Text = "";
             // 
-            // retryNoteLabel
+            // reverifyThresholdLabel
             // 
-            this.retryNoteLabel.AutoSize = true;
-            this.retryNoteLabel.Location = new System.Drawing.Point(10, 23);
-            this.retryNoteLabel.Name = "";
-            this.retryNoteLabel.Size = new System.Drawing.Size(59, 13);
-            this.retryNoteLabel.TabIndex = 0;
-            this.retryNoteLabel.Text = "";
+            this.reverifyThresholdLabel.AutoSize = true;
+            this.reverifyThresholdLabel.Location = new System.Drawing.Point(10, 23);
+            this.reverifyThresholdLabel.Name = "";
+            this.reverifyThresholdLabel.Size = new System.Drawing.Size(59, 13);
+            this.reverifyThresholdLabel.TabIndex = 0;
+            this.reverifyThresholdLabel.Text = "";
             // 
             // enableCheckBox
             // 
@@ -860,45 +860,45 @@ namespace OptinManager.ActPlugin
             this.enableCheckBox.UseVisualStyleBackColor = true;
             this.enableCheckBox.CheckedChanged += new System.EventHandler(this.OnEnableCheckChanged);
             // 
-            // batchSizeLabel
+            // activitiesLimitUnitLabel
             // 
-            this.batchSizeLabel.AutoSize = true;
-            this.batchSizeLabel.Location = new System.Drawing.Point(193, 14);
-            this.batchSizeLabel.Name = "";
-            this.batchSizeLabel.Size = new System.Drawing.Size(46, 13);
-            this.batchSizeLabel.TabIndex = 2;
-            this.batchSizeLabel.Text = "";
+            this.activitiesLimitUnitLabel.AutoSize = true;
+            this.activitiesLimitUnitLabel.Location = new System.Drawing.Point(193, 14);
+            this.activitiesLimitUnitLabel.Name = "";
+            this.activitiesLimitUnitLabel.Size = new System.Drawing.Size(46, 13);
+            this.activitiesLimitUnitLabel.TabIndex = 2;
+            this.activitiesLimitUnitLabel.Text = "";
             // 
-            // batchSizeNumericUpDown
+            // activitiesLimitNumericUpDown
             // 
-            this.batchSizeNumericUpDown.Location = new System.Drawing.Point(117, 12);
-            this.batchSizeNumericUpDown.Maximum = new decimal(new int[] {
+            this.activitiesLimitNumericUpDown.Location = new System.Drawing.Point(117, 12);
+            this.activitiesLimitNumericUpDown.Maximum = new decimal(new int[] {
             999,
             0,
             0,
             0});
-            this.batchSizeNumericUpDown.Name = "";
-            this.batchSizeNumericUpDown.Size = new System.Drawing.Size(70, 21);
-            this.batchSizeNumericUpDown.TabIndex = 1;
+            this.activitiesLimitNumericUpDown.Name = "";
+            this.activitiesLimitNumericUpDown.Size = new System.Drawing.Size(70, 21);
+            this.activitiesLimitNumericUpDown.TabIndex = 1;
             // 
-            // timeoutLabel
+            // activitiesLimitLabel
             // 
-            this.timeoutLabel.AutoSize = true;
-            this.timeoutLabel.Location = new System.Drawing.Point(6, 14);
-            this.timeoutLabel.Name = "";
-            this.timeoutLabel.Size = new System.Drawing.Size(106, 13);
-            this.timeoutLabel.TabIndex = 0;
-            this.timeoutLabel.Text = "";
+            this.activitiesLimitLabel.AutoSize = true;
+            this.activitiesLimitLabel.Location = new System.Drawing.Point(6, 14);
+            this.activitiesLimitLabel.Name = "";
+            this.activitiesLimitLabel.Size = new System.Drawing.Size(106, 13);
+            this.activitiesLimitLabel.TabIndex = 0;
+            this.activitiesLimitLabel.Text = "";
             // 
             // accountTabPageSettings
             // 
             this.accountTabPageSettings.BackColor = System.Drawing.SystemColors.Control;
-            this.accountTabPageSettings.Controls.Add(this.fieldComboBox);
-            this.accountTabPageSettings.Controls.Add(this.replyAddressTextBox);
-            this.accountTabPageSettings.Controls.Add(this.selectListButton);
-            this.accountTabPageSettings.Controls.Add(this.listLabel);
-            this.accountTabPageSettings.Controls.Add(this.replyAddressLabel);
-            this.accountTabPageSettings.Controls.Add(this.fromAddressLabel);
+            this.accountTabPageSettings.Controls.Add(this.unsubscribeFieldComboBox);
+            this.accountTabPageSettings.Controls.Add(this.publicEndpointValueTextBox);
+            this.accountTabPageSettings.Controls.Add(this.createUnsubscribeFieldButton);
+            this.accountTabPageSettings.Controls.Add(this.publicEndpointValueLabel);
+            this.accountTabPageSettings.Controls.Add(this.unsubscribeFieldLabel);
+            this.accountTabPageSettings.Controls.Add(this.unsubscribeNoteLabel);
             this.accountTabPageSettings.Location = new System.Drawing.Point(4, 22);
             this.accountTabPageSettings.Name = "tabPage5";
             this.accountTabPageSettings.Padding = new System.Windows.Forms.Padding(3);
@@ -906,60 +906,60 @@ namespace OptinManager.ActPlugin
             this.accountTabPageSettings.TabIndex = 4;
             this.accountTabPageSettings.Text = "";
             // 
-            // fieldComboBox
+            // unsubscribeFieldComboBox
             // 
-            this.fieldComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.fieldComboBox.FormattingEnabled = true;
-            this.fieldComboBox.Location = new System.Drawing.Point(9, 57);
-            this.fieldComboBox.Name = "";
-            this.fieldComboBox.Size = new System.Drawing.Size(275, 21);
-            this.fieldComboBox.Sorted = true;
-            this.fieldComboBox.TabIndex = 4;
+            this.unsubscribeFieldComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.unsubscribeFieldComboBox.FormattingEnabled = true;
+            this.unsubscribeFieldComboBox.Location = new System.Drawing.Point(9, 57);
+            this.unsubscribeFieldComboBox.Name = "";
+            this.unsubscribeFieldComboBox.Size = new System.Drawing.Size(275, 21);
+            this.unsubscribeFieldComboBox.Sorted = true;
+            this.unsubscribeFieldComboBox.TabIndex = 4;
             // 
-            // replyAddressTextBox
+            // publicEndpointValueTextBox
             // 
-            this.replyAddressTextBox.Location = new System.Drawing.Point(9, 119);
-            this.replyAddressTextBox.Name = "";
-            this.replyAddressTextBox.Size = new System.Drawing.Size(275, 21);
-            this.replyAddressTextBox.TabIndex = 3;
-            this.replyAddressTextBox.UseSystemPasswordChar = true;
+            this.publicEndpointValueTextBox.Location = new System.Drawing.Point(9, 119);
+            this.publicEndpointValueTextBox.Name = "";
+            this.publicEndpointValueTextBox.Size = new System.Drawing.Size(275, 21);
+            this.publicEndpointValueTextBox.TabIndex = 3;
+            this.publicEndpointValueTextBox.UseSystemPasswordChar = true;
             // 
-            // selectListButton
+            // createUnsubscribeFieldButton
             // 
-            this.selectListButton.Location = new System.Drawing.Point(290, 55);
-            this.selectListButton.Name = "";
-            this.selectListButton.Size = new System.Drawing.Size(163, 23);
-            this.selectListButton.TabIndex = 2;
-            this.selectListButton.Text = "";
-            this.selectListButton.UseVisualStyleBackColor = true;
-            this.selectListButton.Click += new System.EventHandler(this.LoadFieldList);
+            this.createUnsubscribeFieldButton.Location = new System.Drawing.Point(290, 55);
+            this.createUnsubscribeFieldButton.Name = "";
+            this.createUnsubscribeFieldButton.Size = new System.Drawing.Size(163, 23);
+            this.createUnsubscribeFieldButton.TabIndex = 2;
+            this.createUnsubscribeFieldButton.Text = "";
+            this.createUnsubscribeFieldButton.UseVisualStyleBackColor = true;
+            this.createUnsubscribeFieldButton.Click += new System.EventHandler(this.LoadFieldList);
             // 
-            // listLabel
+            // publicEndpointValueLabel
             // 
-            this.listLabel.AutoSize = true;
-            this.listLabel.Location = new System.Drawing.Point(6, 103);
-            this.listLabel.Name = "";
-            this.listLabel.Size = new System.Drawing.Size(88, 13);
-            this.listLabel.TabIndex = 0;
-            this.listLabel.Text = "";
+            this.publicEndpointValueLabel.AutoSize = true;
+            this.publicEndpointValueLabel.Location = new System.Drawing.Point(6, 103);
+            this.publicEndpointValueLabel.Name = "";
+            this.publicEndpointValueLabel.Size = new System.Drawing.Size(88, 13);
+            this.publicEndpointValueLabel.TabIndex = 0;
+            this.publicEndpointValueLabel.Text = "";
             // 
-            // replyAddressLabel
+            // unsubscribeFieldLabel
             // 
-            this.replyAddressLabel.AutoSize = true;
-            this.replyAddressLabel.Location = new System.Drawing.Point(6, 41);
-            this.replyAddressLabel.Name = "";
-            this.replyAddressLabel.Size = new System.Drawing.Size(59, 13);
-            this.replyAddressLabel.TabIndex = 0;
-            this.replyAddressLabel.Text = "";
+            this.unsubscribeFieldLabel.AutoSize = true;
+            this.unsubscribeFieldLabel.Location = new System.Drawing.Point(6, 41);
+            this.unsubscribeFieldLabel.Name = "";
+            this.unsubscribeFieldLabel.Size = new System.Drawing.Size(59, 13);
+            this.unsubscribeFieldLabel.TabIndex = 0;
+            this.unsubscribeFieldLabel.Text = "";
             // 
-            // fromAddressLabel
+            // unsubscribeNoteLabel
             // 
-            this.fromAddressLabel.AutoSize = true;
-            this.fromAddressLabel.Location = new System.Drawing.Point(6, 15);
-            this.fromAddressLabel.Name = "";
-            this.fromAddressLabel.Size = new System.Drawing.Size(505, 13);
-            this.fromAddressLabel.TabIndex = 0;
-            this.fromAddressLabel.Text = "";
+            this.unsubscribeNoteLabel.AutoSize = true;
+            this.unsubscribeNoteLabel.Location = new System.Drawing.Point(6, 15);
+            this.unsubscribeNoteLabel.Name = "";
+            this.unsubscribeNoteLabel.Size = new System.Drawing.Size(505, 13);
+            this.unsubscribeNoteLabel.TabIndex = 0;
+            this.unsubscribeNoteLabel.Text = "";
             // 
             // frmConfig
             // 
@@ -977,34 +977,34 @@ namespace OptinManager.ActPlugin
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Configuration";
             this.Load += new System.EventHandler(this.PopulateControls);
-            this.smtpGroupBox.ResumeLayout(false);
-            this.smtpGroupBox.PerformLayout();
+            this.licenseGroupBox.ResumeLayout(false);
+            this.licenseGroupBox.PerformLayout();
             this.settingsTabControl.ResumeLayout(false);
             this.generalTabPage.ResumeLayout(false);
-            this.advancedTabPage.ResumeLayout(false);
-            this.mailboxGroupBox.ResumeLayout(false);
-            this.mailboxGroupBox.PerformLayout();
-            this.authGroupBox.ResumeLayout(false);
-            this.authGroupBox.PerformLayout();
+            this.emailStatusTabPage.ResumeLayout(false);
+            this.statusValuesGroupBox.ResumeLayout(false);
+            this.statusValuesGroupBox.PerformLayout();
+            this.statusFieldGroupBox.ResumeLayout(false);
+            this.statusFieldGroupBox.PerformLayout();
             this.accountTabPage.ResumeLayout(false);
             this.accountTabPage.PerformLayout();
-            this.tabControl.ResumeLayout(false);
-            this.mailTabPage.ResumeLayout(false);
-            this.mailTabPage.PerformLayout();
+            this.loginTypeTabControl.ResumeLayout(false);
+            this.smtpTabPage.ResumeLayout(false);
+            this.smtpTabPage.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.portNumeric)).EndInit();
-            this.oauthTab.ResumeLayout(false);
-            this.oauthTab.PerformLayout();
-            this.advancedTab.ResumeLayout(false);
-            this.advancedTab.PerformLayout();
-            this.providerGroupBox.ResumeLayout(false);
-            this.providerGroupBox.PerformLayout();
+            this.microsoftTabPage.ResumeLayout(false);
+            this.microsoftTabPage.PerformLayout();
+            this.googleTabPage.ResumeLayout(false);
+            this.googleTabPage.PerformLayout();
+            this.historyTypeGroupBox.ResumeLayout(false);
+            this.historyTypeGroupBox.PerformLayout();
             this.advancedTabPageSettings.ResumeLayout(false);
             this.advancedTabPageSettings.PerformLayout();
-            this.authGroupBox2.ResumeLayout(false);
-            this.authGroupBox2.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.retryCountNumericUpDown)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.retryDelayNumericUpDown)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.batchSizeNumericUpDown)).EndInit();
+            this.reverifyGroupBox.ResumeLayout(false);
+            this.reverifyGroupBox.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.failReverifyThresholdNumericUpDown)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.reverifyThresholdNumericUpDown)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.activitiesLimitNumericUpDown)).EndInit();
             this.accountTabPageSettings.ResumeLayout(false);
             this.accountTabPageSettings.PerformLayout();
             this.ResumeLayout(false);

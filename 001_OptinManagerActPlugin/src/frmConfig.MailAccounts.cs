@@ -28,13 +28,13 @@ namespace OptinManager.ActPlugin
                 
                 Setup_Mailman(mailMan, GetEmailType());
 
-                mailMan.SmtpUsername = recipientTextBox.Text;
-                mailMan.SmtpPassword = fromNameTextBox.Text;
+                mailMan.SmtpUsername = userNameTextBox.Text;
+                mailMan.SmtpPassword = passwordTextBox.Text;
                 // NumericUpDown.Value is a decimal; Convert.ToInt32 rounds any fractional part.
                 mailMan.SmtpPort = Convert.ToInt32(portNumeric.Value);
                 mailMan.SmtpHost = hostTextBox.Text;
                 mailMan.SmtpSsl = sslRadio.Checked;
-                mailMan.StartTLS = plainAuthRadio.Checked;
+                mailMan.StartTLS = tlsRadio.Checked;
 
                 // The connection and login are probed only after a send fails, to tell an
                 // unreachable server apart from a rejected login; if both pass, the failed send's
@@ -79,7 +79,7 @@ namespace OptinManager.ActPlugin
 
         private void OnEnableCheckChanged(object sender, EventArgs e)
         {
-            UIHelpers.SetEnabled(authGroupBox2, enableCheckBox.Checked);
+            UIHelpers.SetEnabled(reverifyGroupBox, enableCheckBox.Checked);
         }
 
         private void LoadFieldList(object sender, EventArgs e)
@@ -132,15 +132,15 @@ namespace OptinManager.ActPlugin
 
                 fields = actFramework.Contacts.GetContactFieldDescriptors();
 
-                fieldComboBox.Items.Clear();
+                unsubscribeFieldComboBox.Items.Clear();
                 // The leading empty entry lets the combo box show "no field selected".
-                fieldComboBox.Items.Add("");
+                unsubscribeFieldComboBox.Items.Add("");
 
                 string[] filters = fields.Select(f => f.Name).ToArray();
 
-                fieldComboBox.Items.AddRange(filters);
+                unsubscribeFieldComboBox.Items.AddRange(filters);
 
-                fieldComboBox.SelectedItem = "UnsubscribedAllContacts";
+                unsubscribeFieldComboBox.SelectedItem = "UnsubscribedAllContacts";
             }
             catch (Exception exc)
             {
@@ -158,44 +158,44 @@ namespace OptinManager.ActPlugin
 
         private void SwitchTabByRadio(object sender, EventArgs e)
         {
-            if (manualRadio.Checked)
+            if (smtpRadio.Checked)
             {
-                tabControl.SelectedTab = mailTabPage;
+                loginTypeTabControl.SelectedTab = smtpTabPage;
             }
-            else if (oauthRadio.Checked)
+            else if (microsoftRadio.Checked)
             {
-                tabControl.SelectedTab = oauthTab;
+                loginTypeTabControl.SelectedTab = microsoftTabPage;
             }
-            else if (advancedRadio.Checked)
+            else if (googleRadio.Checked)
             {
-                tabControl.SelectedTab = advancedTab;
+                loginTypeTabControl.SelectedTab = googleTabPage;
             }
         }
 
         private void UpdateSignInState()
         {
-            disconnectProgressPanel.BringToFront();
-            disconnectProgressPanel.Visible = true;
-            refreshButton.Visible = true;
+            googleProgressPanel.BringToFront();
+            googleProgressPanel.Visible = true;
+            googleCancelButton.Visible = true;
         }
 
         private void DisableSignInControls()
         {
-            disconnectProgressPanel.Visible = false;
-            refreshButton.Visible = false;
+            googleProgressPanel.Visible = false;
+            googleCancelButton.Visible = false;
         }
 
         private void UpdateConnectState()
         {
-            connectProgress.BringToFront();
-            connectProgress.Visible = true;
-            connectButton2.Visible = true;
+            microsoftProgressPanel.BringToFront();
+            microsoftProgressPanel.Visible = true;
+            microsoftCancelButton.Visible = true;
         }
 
         private void DisableConnectControls()
         {
-            connectProgress.Visible = false;
-            connectButton2.Visible = false;
+            microsoftProgressPanel.Visible = false;
+            microsoftCancelButton.Visible = false;
         }
 
         private void OnConnectOAuthClick(object sender, EventArgs e)
@@ -279,7 +279,7 @@ namespace OptinManager.ActPlugin
 
                 // The account box is required only when OAuth is selected; otherwise an empty
                 // sender goes through to the send attempt.
-                if (oauthRadio.Checked && String.IsNullOrWhiteSpace(accountTextBox.Text))
+                if (microsoftRadio.Checked && String.IsNullOrWhiteSpace(microsoftAccountTextBox.Text))
                 {
                     MessageBox.Show("Please enter the mail account.", "",
                         MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -294,7 +294,7 @@ namespace OptinManager.ActPlugin
 
                     Setup_Mailman(mailMan, GetEmailType());
 
-                    mailMan.SmtpUsername = accountTextBox.Text;
+                    mailMan.SmtpUsername = microsoftAccountTextBox.Text;
                     mailMan.OAuth2AccessToken = tokens.AccessToken;
                     mailMan.SmtpPort = 587;
                     mailMan.SmtpHost = System.Configuration.ConfigurationManager.AppSettings["MicrosoftSmtpHost"] ?? "smtp.office365.com";
@@ -320,10 +320,10 @@ namespace OptinManager.ActPlugin
                 }
 
                 Chilkat.Email emailMessage = new Chilkat.Email();
-                emailMessage.From = accountTextBox.Text;
-                emailMessage.ReplyTo = accountTextBox.Text;
+                emailMessage.From = microsoftAccountTextBox.Text;
+                emailMessage.ReplyTo = microsoftAccountTextBox.Text;
                 emailMessage.Subject = "Test email";
-                emailMessage.AddTo(accountTextBox.Text, accountTextBox.Text);
+                emailMessage.AddTo(microsoftAccountTextBox.Text, microsoftAccountTextBox.Text);
                 emailMessage.Body = "This is a test email.";
 
                 if (mailMan.SendEmail(emailMessage))
@@ -383,7 +383,7 @@ namespace OptinManager.ActPlugin
 
                     Setup_Mailman(mailMan, GetEmailType());
 
-                    mailMan.SmtpUsername = oauthSenderTextBox.Text;
+                    mailMan.SmtpUsername = googleSenderTextBox.Text;
                     mailMan.OAuth2AccessToken = tokens.AccessToken;
                     mailMan.SmtpPort = 587;
                     mailMan.SmtpHost = "smtp.gmail.com";
@@ -409,10 +409,10 @@ namespace OptinManager.ActPlugin
                 }
 
                 emailMessage = new Chilkat.Email();
-                emailMessage.From = oauthSenderTextBox.Text;
-                emailMessage.ReplyTo = oauthSenderTextBox.Text;
+                emailMessage.From = googleSenderTextBox.Text;
+                emailMessage.ReplyTo = googleSenderTextBox.Text;
                 emailMessage.Subject = "Test email";
-                emailMessage.AddTo(oauthSenderTextBox.Text, oauthSenderTextBox.Text);
+                emailMessage.AddTo(googleSenderTextBox.Text, googleSenderTextBox.Text);
                 emailMessage.Body = "This is a test email.";
 
                 // Task.Run moves the async call onto a worker thread before blocking on Result, so
@@ -484,12 +484,12 @@ namespace OptinManager.ActPlugin
 
         private EmailType GetEmailType()
         {
-            if (oauthRadio.Checked)
+            if (microsoftRadio.Checked)
             {
                 return EmailType.Microsoft;
             }
 
-            return advancedRadio.Checked ? EmailType.Google : EmailType.SMTP;
+            return googleRadio.Checked ? EmailType.Google : EmailType.SMTP;
         }
 
         private string GetLastLog(Chilkat.MailMan mailMan)

@@ -35,22 +35,22 @@ namespace OptinManager.ActPlugin
     private System.ComponentModel.IContainer components;
     private System.Windows.Forms.Button saveButton;
     private System.Windows.Forms.Button cancelButton;
-    private System.Windows.Forms.GroupBox smtpGroupBox;
-    private System.Windows.Forms.TextBox emailAddressTextBox;
-    private System.Windows.Forms.Label emailAddressLabel;
-    private System.Windows.Forms.Label passwordLabel;
-    private System.Windows.Forms.LinkLabel signUpLinkLabel;
+    private System.Windows.Forms.GroupBox licenseGroupBox;
+    private System.Windows.Forms.TextBox licenseEmailTextBox;
+    private System.Windows.Forms.Label licenseEmailLabel;
+    private System.Windows.Forms.Label authenticationLabel;
+    private System.Windows.Forms.LinkLabel supportLinkLabel;
     private System.Windows.Forms.TabControl settingsTabControl;
     private System.Windows.Forms.TabPage generalTabPage;
     private System.Windows.Forms.TabPage accountTabPage;
-    private System.Windows.Forms.TabPage advancedTabPage;
-    private System.Windows.Forms.GroupBox providerGroupBox;
-    private System.Windows.Forms.ComboBox folderComboBox;
-    private System.Windows.Forms.Label folderLabel;
+    private System.Windows.Forms.TabPage emailStatusTabPage;
+    private System.Windows.Forms.GroupBox historyTypeGroupBox;
+    private System.Windows.Forms.ComboBox historyTypeComboBox;
+    private System.Windows.Forms.Label historyTypeLabel;
     private System.Windows.Forms.Button testButton;
-    private System.Windows.Forms.TextBox serverAddressTextBox;
+    private System.Windows.Forms.TextBox senderTextBox;
     private System.Windows.Forms.Label serverAddressLabel;
-    private System.Windows.Forms.RadioButton plainAuthRadio;
+    private System.Windows.Forms.RadioButton tlsRadio;
     private System.Windows.Forms.RadioButton sslRadio;
     private System.Windows.Forms.RadioButton noSecurityRadioButton;
     private System.Windows.Forms.NumericUpDown portNumeric;
@@ -60,60 +60,60 @@ namespace OptinManager.ActPlugin
     private System.Windows.Forms.Label passwordInputLabel;
     private System.Windows.Forms.Label hostLabel;
     private System.Windows.Forms.Label fromNameLabel;
-    private System.Windows.Forms.TextBox fromNameTextBox;
-    private System.Windows.Forms.TextBox recipientTextBox;
-    private System.Windows.Forms.ComboBox contactKeyComboBox;
-    private System.Windows.Forms.Label contactKeyLabel;
-    private System.Windows.Forms.GroupBox mailboxGroupBox;
-    private System.Windows.Forms.GroupBox authGroupBox;
-    private System.Windows.Forms.Button browseButton;
-    private System.Windows.Forms.TextBox tokenTextBox;
-    private System.Windows.Forms.TextBox subjectTextBox;
-    private System.Windows.Forms.Label subjectLabel;
-    private System.Windows.Forms.Label tokenLabel;
-    private System.Windows.Forms.Label clientIdLabel;
-    private System.Windows.Forms.LinkLabel authorizeLinkLabel;
+    private System.Windows.Forms.TextBox passwordTextBox;
+    private System.Windows.Forms.TextBox userNameTextBox;
+    private System.Windows.Forms.ComboBox emailStatusFieldComboBox;
+    private System.Windows.Forms.Label statusFieldLabel;
+    private System.Windows.Forms.GroupBox statusValuesGroupBox;
+    private System.Windows.Forms.GroupBox statusFieldGroupBox;
+    private System.Windows.Forms.Button createStatusFieldButton;
+    private System.Windows.Forms.TextBox invalidStatusTextBox;
+    private System.Windows.Forms.TextBox verifiedStatusTextBox;
+    private System.Windows.Forms.Label invalidStatusLabel;
+    private System.Windows.Forms.Label verifiedStatusLabel;
+    private System.Windows.Forms.Label statusNoteLabel;
+    private System.Windows.Forms.LinkLabel linkAccountLinkLabel;
     private System.Windows.Forms.LinkLabel helpLinkLabel;
     private System.Windows.Forms.Label descriptionLabel;
     private System.Windows.Forms.TabPage advancedTabPageSettings;
-    private System.Windows.Forms.Label batchSizeLabel;
-    private System.Windows.Forms.NumericUpDown batchSizeNumericUpDown;
-    private System.Windows.Forms.Label timeoutLabel;
-    private System.Windows.Forms.GroupBox authGroupBox2;
-    private System.Windows.Forms.NumericUpDown retryCountNumericUpDown;
-    private System.Windows.Forms.NumericUpDown retryDelayNumericUpDown;
-    private System.Windows.Forms.Label retryCountLabel;
-    private System.Windows.Forms.Label retryDelayLabel;
-    private System.Windows.Forms.Label retryNoteLabel;
+    private System.Windows.Forms.Label activitiesLimitUnitLabel;
+    private System.Windows.Forms.NumericUpDown activitiesLimitNumericUpDown;
+    private System.Windows.Forms.Label activitiesLimitLabel;
+    private System.Windows.Forms.GroupBox reverifyGroupBox;
+    private System.Windows.Forms.NumericUpDown failReverifyThresholdNumericUpDown;
+    private System.Windows.Forms.NumericUpDown reverifyThresholdNumericUpDown;
+    private System.Windows.Forms.Label reverifyNoteLabel;
+    private System.Windows.Forms.Label failReverifyThresholdLabel;
+    private System.Windows.Forms.Label reverifyThresholdLabel;
     private System.Windows.Forms.CheckBox enableCheckBox;
     private System.Windows.Forms.TabPage accountTabPageSettings;
-    private System.Windows.Forms.ComboBox fieldComboBox;
-    private System.Windows.Forms.TextBox replyAddressTextBox;
-    private System.Windows.Forms.Button selectListButton;
-    private System.Windows.Forms.Label listLabel;
-    private System.Windows.Forms.Label replyAddressLabel;
-    private System.Windows.Forms.Label fromAddressLabel;
-    private TablessControl tabControl;
-    private System.Windows.Forms.TabPage mailTabPage;
-    private System.Windows.Forms.TabPage oauthTab;
-    private System.Windows.Forms.Label oauthInfoLabel;
-    private System.Windows.Forms.RadioButton advancedRadio;
-    private System.Windows.Forms.RadioButton oauthRadio;
-    private System.Windows.Forms.RadioButton manualRadio;
-    private DevExpress.XtraEditors.SimpleButton connectButton;
-    private System.Windows.Forms.Button connectButton2;
-    private System.Windows.Forms.TextBox accountTextBox;
-    private System.Windows.Forms.Label sharedFromLabel;
-    private DevExpress.XtraEditors.SimpleButton verifyButton;
-    private DevExpress.XtraWaitForm.ProgressPanel connectProgress;
+    private System.Windows.Forms.ComboBox unsubscribeFieldComboBox;
+    private System.Windows.Forms.TextBox publicEndpointValueTextBox;
+    private System.Windows.Forms.Button createUnsubscribeFieldButton;
+    private System.Windows.Forms.Label publicEndpointValueLabel;
+    private System.Windows.Forms.Label unsubscribeFieldLabel;
+    private System.Windows.Forms.Label unsubscribeNoteLabel;
+    private TablessControl loginTypeTabControl;
+    private System.Windows.Forms.TabPage smtpTabPage;
+    private System.Windows.Forms.TabPage microsoftTabPage;
+    private System.Windows.Forms.Label loginTypeLabel;
+    private System.Windows.Forms.RadioButton googleRadio;
+    private System.Windows.Forms.RadioButton microsoftRadio;
+    private System.Windows.Forms.RadioButton smtpRadio;
+    private DevExpress.XtraEditors.SimpleButton microsoftVerifyButton;
+    private System.Windows.Forms.Button microsoftCancelButton;
+    private System.Windows.Forms.TextBox microsoftAccountTextBox;
+    private System.Windows.Forms.Label microsoftAccountLabel;
+    private DevExpress.XtraEditors.SimpleButton microsoftSignInButton;
+    private DevExpress.XtraWaitForm.ProgressPanel microsoftProgressPanel;
     private DevExpress.XtraBars.FormAssistant formAssistant;
-    private System.Windows.Forms.TabPage advancedTab;
-    private DevExpress.XtraEditors.SimpleButton linkAccountButton;
-    private System.Windows.Forms.Button refreshButton;
-    private System.Windows.Forms.TextBox oauthSenderTextBox;
-    private System.Windows.Forms.Label oauthSenderLabel;
-    private DevExpress.XtraEditors.SimpleButton disconnectButton;
-    private DevExpress.XtraWaitForm.ProgressPanel disconnectProgressPanel;
+    private System.Windows.Forms.TabPage googleTabPage;
+    private DevExpress.XtraEditors.SimpleButton googleVerifyButton;
+    private System.Windows.Forms.Button googleCancelButton;
+    private System.Windows.Forms.TextBox googleSenderTextBox;
+    private System.Windows.Forms.Label googleSenderLabel;
+    private DevExpress.XtraEditors.SimpleButton googleSignInButton;
+    private DevExpress.XtraWaitForm.ProgressPanel googleProgressPanel;
 
     #endregion Designer Declarations
 
@@ -145,8 +145,8 @@ namespace OptinManager.ActPlugin
 
         #region Obtain History Types
 
-        this.folderComboBox.Items.AddRange(historyTypes);
-        this.folderComboBox.SelectedIndex = this.folderComboBox.FindStringExact("generic_combobox_no_selection");
+        this.historyTypeComboBox.Items.AddRange(historyTypes);
+        this.historyTypeComboBox.SelectedIndex = this.historyTypeComboBox.FindStringExact("generic_combobox_no_selection");
 
         #endregion Obtain History Types
 
@@ -154,17 +154,17 @@ namespace OptinManager.ActPlugin
 
         #region Obtain Email Fields
 
-        this.contactKeyComboBox.Items.Clear();
-        this.contactKeyComboBox.Items.Add("");
-        this.contactKeyComboBox.Items.AddRange(fieldDescritors.Select(field => field.Name).ToArray());
+        this.emailStatusFieldComboBox.Items.Clear();
+        this.emailStatusFieldComboBox.Items.Add("");
+        this.emailStatusFieldComboBox.Items.AddRange(fieldDescritors.Select(field => field.Name).ToArray());
 
         #endregion Obtain Email Fields
 
         #region Obtain Contact Fields
 
-        this.fieldComboBox.Items.Clear();
-        this.fieldComboBox.Items.Add("");
-        this.fieldComboBox.Items.AddRange(fieldDescritors.Select(field => field.Name).ToArray());
+        this.unsubscribeFieldComboBox.Items.Clear();
+        this.unsubscribeFieldComboBox.Items.Add("");
+        this.unsubscribeFieldComboBox.Items.AddRange(fieldDescritors.Select(field => field.Name).ToArray());
 
         #endregion Obtain Contact Fields
       }
@@ -183,35 +183,35 @@ namespace OptinManager.ActPlugin
 
         Keystroke.TalvoniaPriceUtility.SimpleAES saes = new Keystroke.TalvoniaPriceUtility.SimpleAES();
 
-        this.serverAddressTextBox.Text = cis.SMTPSender;
-        this.recipientTextBox.Text = cis.LoginUsername;
-        this.fromNameTextBox.Text = saes.DecryptString(cis.LoginPassword);
+        this.senderTextBox.Text = cis.SMTPSender;
+        this.userNameTextBox.Text = cis.LoginUsername;
+        this.passwordTextBox.Text = saes.DecryptString(cis.LoginPassword);
         this.hostTextBox.Text = cis.EndPoint;
         this.portNumeric.Value = Math.Min(Math.Max(cis.SMTPPort, this.portNumeric.Minimum), this.portNumeric.Maximum);
-        this.plainAuthRadio.Checked = cis.UseTLS;
+        this.tlsRadio.Checked = cis.UseTLS;
         this.sslRadio.Checked = cis.UseSSL;
-        this.folderComboBox.SelectedIndex = this.folderComboBox.FindStringExact(cis.HistoryTypeID);
-        this.emailAddressTextBox.Text = cis.KyloToLicense;
-        this.subjectTextBox.Text = cis.VerifiedStatus;
-        this.tokenTextBox.Text = cis.InvalidStatus;
-        this.batchSizeNumericUpDown.Value = Math.Min(Math.Max(cis.ActivitiesLimit, this.batchSizeNumericUpDown.Minimum), this.batchSizeNumericUpDown.Maximum);
+        this.historyTypeComboBox.SelectedIndex = this.historyTypeComboBox.FindStringExact(cis.HistoryTypeID);
+        this.licenseEmailTextBox.Text = cis.KyloToLicense;
+        this.verifiedStatusTextBox.Text = cis.VerifiedStatus;
+        this.invalidStatusTextBox.Text = cis.InvalidStatus;
+        this.activitiesLimitNumericUpDown.Value = Math.Min(Math.Max(cis.ActivitiesLimit, this.activitiesLimitNumericUpDown.Minimum), this.activitiesLimitNumericUpDown.Maximum);
         this.enableCheckBox.Checked = cis.MarkUnsubscribed;
-        this.retryDelayNumericUpDown.Value = Math.Min(Math.Max(cis.ReverifyThreshold, this.retryDelayNumericUpDown.Minimum), this.retryDelayNumericUpDown.Maximum);
-        this.retryCountNumericUpDown.Value = Math.Min(Math.Max(cis.FailReverifyThreshold, this.retryCountNumericUpDown.Minimum), this.retryCountNumericUpDown.Maximum);
-        this.fieldComboBox.SelectedIndex = this.fieldComboBox.FindStringExact(cis.PublicEndpointKey);
-        this.replyAddressTextBox.Text = saes.DecryptString(cis.PublicEndpointValue);
-        this.contactKeyComboBox.SelectedIndex = this.contactKeyComboBox.FindStringExact(cis.EmailField);
-        this.manualRadio.Checked = cis.SMTPLoginType == EmailType.SMTP;
+        this.reverifyThresholdNumericUpDown.Value = Math.Min(Math.Max(cis.ReverifyThreshold, this.reverifyThresholdNumericUpDown.Minimum), this.reverifyThresholdNumericUpDown.Maximum);
+        this.failReverifyThresholdNumericUpDown.Value = Math.Min(Math.Max(cis.FailReverifyThreshold, this.failReverifyThresholdNumericUpDown.Minimum), this.failReverifyThresholdNumericUpDown.Maximum);
+        this.unsubscribeFieldComboBox.SelectedIndex = this.unsubscribeFieldComboBox.FindStringExact(cis.PublicEndpointKey);
+        this.publicEndpointValueTextBox.Text = saes.DecryptString(cis.PublicEndpointValue);
+        this.emailStatusFieldComboBox.SelectedIndex = this.emailStatusFieldComboBox.FindStringExact(cis.EmailField);
+        this.smtpRadio.Checked = cis.SMTPLoginType == EmailType.SMTP;
 
         if (cis.SMTPLoginType == EmailType.Microsoft)
         {
-          this.oauthRadio.Checked = true;
-          this.accountTextBox.Text = cis.LoginUsername;
+          this.microsoftRadio.Checked = true;
+          this.microsoftAccountTextBox.Text = cis.LoginUsername;
         }
         else if (cis.SMTPLoginType == EmailType.Google)
         {
-          this.advancedRadio.Checked = true;
-          this.oauthSenderTextBox.Text = cis.LoginUsername;
+          this.googleRadio.Checked = true;
+          this.googleSenderTextBox.Text = cis.LoginUsername;
         }
       }
       catch
@@ -231,10 +231,10 @@ namespace OptinManager.ActPlugin
 
       #region General Settings
 
-      this.smtpGroupBox.Text = this.languageSelector.GetString("emailSettings_title");
-      this.emailAddressLabel.Text = this.languageSelector.GetString("smtpSender_label");
-      this.signUpLinkLabel.Text = this.languageSelector.GetString("supportLink");
-      this.passwordLabel.Text = this.languageSelector.GetString("authentication_title");
+      this.licenseGroupBox.Text = this.languageSelector.GetString("emailSettings_title");
+      this.licenseEmailLabel.Text = this.languageSelector.GetString("smtpSender_label");
+      this.supportLinkLabel.Text = this.languageSelector.GetString("supportLink");
+      this.authenticationLabel.Text = this.languageSelector.GetString("authentication_title");
 
       #endregion General Settings
 
@@ -253,8 +253,8 @@ namespace OptinManager.ActPlugin
 
       #region Page 2
 
-      this.providerGroupBox.Text = this.languageSelector.GetString("APICredentials_title");
-      this.folderLabel.Text = this.languageSelector.GetString("APIProductUsed_label");
+      this.historyTypeGroupBox.Text = this.languageSelector.GetString("APICredentials_title");
+      this.historyTypeLabel.Text = this.languageSelector.GetString("APIProductUsed_label");
 
       #endregion Page 2
 
@@ -270,17 +270,17 @@ namespace OptinManager.ActPlugin
     {
       #region Verifications
 
-      if (string.IsNullOrEmpty(this.folderComboBox.Text))
+      if (string.IsNullOrEmpty(this.historyTypeComboBox.Text))
       {
         MessageBox.Show("Please select a history type.", this.languageSelector.GetString("title_success"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         return;
       }
 
-      if (!string.IsNullOrEmpty(this.emailAddressTextBox.Text))
+      if (!string.IsNullOrEmpty(this.licenseEmailTextBox.Text))
       {
         try
         {
-          new System.Net.Mail.MailAddress(this.emailAddressTextBox.Text);
+          new System.Net.Mail.MailAddress(this.licenseEmailTextBox.Text);
         }
         catch
         {
@@ -298,38 +298,38 @@ namespace OptinManager.ActPlugin
       }
       Keystroke.TalvoniaPriceUtility.SimpleAES saes = new Keystroke.TalvoniaPriceUtility.SimpleAES();
 
-      cfItem.SMTPSender = this.serverAddressTextBox.Text;
-      cfItem.LoginUsername = this.recipientTextBox.Text;
-      cfItem.LoginPassword = saes.EncryptString(this.fromNameTextBox.Text);
+      cfItem.SMTPSender = this.senderTextBox.Text;
+      cfItem.LoginUsername = this.userNameTextBox.Text;
+      cfItem.LoginPassword = saes.EncryptString(this.passwordTextBox.Text);
       cfItem.SMTPPort = (int)this.portNumeric.Value;
       cfItem.EndPoint = this.hostTextBox.Text;
-      cfItem.UseTLS = this.plainAuthRadio.Checked;
+      cfItem.UseTLS = this.tlsRadio.Checked;
       cfItem.UseSSL = this.sslRadio.Checked;
-      cfItem.HistoryTypeID = this.folderComboBox.Text;
-      cfItem.KyloToLicense = this.emailAddressTextBox.Text;
-      cfItem.EmailField = this.contactKeyComboBox.Text;
-      cfItem.VerifiedStatus = this.subjectTextBox.Text;
-      cfItem.InvalidStatus = this.tokenTextBox.Text;
-      cfItem.ActivitiesLimit = Convert.ToInt16(this.batchSizeNumericUpDown.Value);
+      cfItem.HistoryTypeID = this.historyTypeComboBox.Text;
+      cfItem.KyloToLicense = this.licenseEmailTextBox.Text;
+      cfItem.EmailField = this.emailStatusFieldComboBox.Text;
+      cfItem.VerifiedStatus = this.verifiedStatusTextBox.Text;
+      cfItem.InvalidStatus = this.invalidStatusTextBox.Text;
+      cfItem.ActivitiesLimit = Convert.ToInt16(this.activitiesLimitNumericUpDown.Value);
       cfItem.MarkUnsubscribed = this.enableCheckBox.Checked;
-      cfItem.ReverifyThreshold = (int)this.retryDelayNumericUpDown.Value;
-      cfItem.FailReverifyThreshold = (int)this.retryCountNumericUpDown.Value;
-      cfItem.PublicEndpointKey = this.fieldComboBox.Text;
-      cfItem.PublicEndpointValue = saes.EncryptString(this.replyAddressTextBox.Text);
+      cfItem.ReverifyThreshold = (int)this.reverifyThresholdNumericUpDown.Value;
+      cfItem.FailReverifyThreshold = (int)this.failReverifyThresholdNumericUpDown.Value;
+      cfItem.PublicEndpointKey = this.unsubscribeFieldComboBox.Text;
+      cfItem.PublicEndpointValue = saes.EncryptString(this.publicEndpointValueTextBox.Text);
 
-      if (this.manualRadio.Checked)
+      if (this.smtpRadio.Checked)
       {
         cfItem.SMTPLoginType = EmailType.SMTP;
       }
-      else if (this.oauthRadio.Checked)
+      else if (this.microsoftRadio.Checked)
       {
         cfItem.SMTPLoginType = EmailType.Microsoft;
-        cfItem.LoginUsername = this.accountTextBox.Text;
+        cfItem.LoginUsername = this.microsoftAccountTextBox.Text;
       }
-      else if (this.advancedRadio.Checked)
+      else if (this.googleRadio.Checked)
       {
         cfItem.SMTPLoginType = EmailType.Google;
-        cfItem.LoginUsername = this.oauthSenderTextBox.Text;
+        cfItem.LoginUsername = this.googleSenderTextBox.Text;
       }
 
       this.configManager.SetConfigurationItem<ConfigurationItem>(cfItem);
@@ -354,10 +354,10 @@ namespace OptinManager.ActPlugin
       {
         Chilkat.Email email = new Chilkat.Email();
 
-        email.FromAddress = this.serverAddressTextBox.Text;
-        email.FromName = this.serverAddressTextBox.Text;
+        email.FromAddress = this.senderTextBox.Text;
+        email.FromName = this.senderTextBox.Text;
         email.Subject = "Test email";
-        email.AddTo(this.serverAddressTextBox.Text, this.serverAddressTextBox.Text);
+        email.AddTo(this.senderTextBox.Text, this.senderTextBox.Text);
         email.Body = "This is a test email.";
 
         return m.SendEmail(email);
@@ -381,7 +381,7 @@ namespace OptinManager.ActPlugin
       {
         using (System.Net.WebClient wc = new System.Net.WebClient())
         {
-          string url = string.Format("{0}/link_crm?api_key={1}&license_key={2}&crm_name=ACT", System.Configuration.ConfigurationManager.AppSettings["LinkServerUrl"] ?? "http://203.0.113.10:8082", Uri.EscapeDataString(Guid.Empty.ToString()), Uri.EscapeDataString(this.emailAddressTextBox.Text ?? string.Empty));
+          string url = string.Format("{0}/link_crm?api_key={1}&license_key={2}&crm_name=ACT", System.Configuration.ConfigurationManager.AppSettings["LinkServerUrl"] ?? "http://203.0.113.10:8082", Uri.EscapeDataString(Guid.Empty.ToString()), Uri.EscapeDataString(this.licenseEmailTextBox.Text ?? string.Empty));
           wc.DownloadString(url);
 
           MessageBox.Show("The account has been linked.", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -423,15 +423,15 @@ namespace OptinManager.ActPlugin
         this.CreateField("OPTMAN_EMAIL_STAUS", Act.Framework.Database.FieldDataType.String, 15, new List<string>() { "verified", "invalid" }, "list_EMAIL_STATUS", true);
         this.actFramework.Database.UnlockDatabase();
 
-        this.subjectTextBox.Text = "verified";
-        this.tokenTextBox.Text = "invalid";
+        this.verifiedStatusTextBox.Text = "verified";
+        this.invalidStatusTextBox.Text = "invalid";
 
         Act.Framework.Contacts.ContactFieldDescriptor[] fieldDescritors = this.actFramework.Contacts.GetContactFieldDescriptors();
 
-        this.contactKeyComboBox.Items.Clear();
-        this.contactKeyComboBox.Items.Add("");
-        this.contactKeyComboBox.Items.AddRange(fieldDescritors.Select(field => field.Name).ToArray());
-        this.contactKeyComboBox.Text = "OPTMAN_EMAIL_STAUS";
+        this.emailStatusFieldComboBox.Items.Clear();
+        this.emailStatusFieldComboBox.Items.Add("");
+        this.emailStatusFieldComboBox.Items.AddRange(fieldDescritors.Select(field => field.Name).ToArray());
+        this.emailStatusFieldComboBox.Text = "OPTMAN_EMAIL_STAUS";
       }
       catch (Exception e)
       {
