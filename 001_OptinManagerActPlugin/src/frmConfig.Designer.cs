@@ -167,7 +167,7 @@ namespace OptinManager.ActPlugin
             this.linkAccountLinkLabel.TabIndex = 4;
             this.linkAccountLinkLabel.TabStop = true;
             this.linkAccountLinkLabel.Text = "";
-            this.linkAccountLinkLabel.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.DownloadAuthorizationPage);
+            this.linkAccountLinkLabel.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.LinkAccount);
             // 
             // supportLinkLabel
             // 
@@ -333,7 +333,7 @@ namespace OptinManager.ActPlugin
             this.createStatusFieldButton.TabIndex = 2;
             this.createStatusFieldButton.Text = "";
             this.createStatusFieldButton.UseVisualStyleBackColor = true;
-            this.createStatusFieldButton.Click += new System.EventHandler(this.InitializeSetup);
+            this.createStatusFieldButton.Click += new System.EventHandler(this.CreateEmailStatusField);
             // 
             // emailStatusFieldComboBox
             // 
@@ -615,7 +615,7 @@ namespace OptinManager.ActPlugin
             this.microsoftVerifyButton.Size = new System.Drawing.Size(265, 23);
             this.microsoftVerifyButton.TabIndex = 16;
             this.microsoftVerifyButton.Text = "";
-            this.microsoftVerifyButton.Click += new System.EventHandler(this.OnVerifyAccountClick);
+            this.microsoftVerifyButton.Click += new System.EventHandler(this.OnVerifyMicrosoftAccountClick);
             // 
             // microsoftCancelButton
             // 
@@ -626,7 +626,7 @@ namespace OptinManager.ActPlugin
             this.microsoftCancelButton.Text = "";
             this.microsoftCancelButton.UseVisualStyleBackColor = true;
             this.microsoftCancelButton.Visible = false;
-            this.microsoftCancelButton.Click += new System.EventHandler(this.CancelOAuthConnect);
+            this.microsoftCancelButton.Click += new System.EventHandler(this.CancelMicrosoftSignIn);
             // 
             // microsoftAccountTextBox
             // 
@@ -651,7 +651,7 @@ namespace OptinManager.ActPlugin
             this.microsoftSignInButton.Size = new System.Drawing.Size(265, 23);
             this.microsoftSignInButton.TabIndex = 11;
             this.microsoftSignInButton.Text = "";
-            this.microsoftSignInButton.Click += new System.EventHandler(this.OnConnectOAuthClick);
+            this.microsoftSignInButton.Click += new System.EventHandler(this.OnMicrosoftSignInClick);
             // 
             // microsoftProgressPanel
             // 
@@ -690,7 +690,7 @@ namespace OptinManager.ActPlugin
             this.googleVerifyButton.Size = new System.Drawing.Size(265, 23);
             this.googleVerifyButton.TabIndex = 17;
             this.googleVerifyButton.Text = "";
-            this.googleVerifyButton.Click += new System.EventHandler(this.OnGoogleAccountSetup);
+            this.googleVerifyButton.Click += new System.EventHandler(this.OnVerifyGoogleAccountClick);
             // 
             // googleCancelButton
             // 
@@ -701,7 +701,7 @@ namespace OptinManager.ActPlugin
             this.googleCancelButton.Text = "";
             this.googleCancelButton.UseVisualStyleBackColor = true;
             this.googleCancelButton.Visible = false;
-            this.googleCancelButton.Click += new System.EventHandler(this.OnRefreshOAuthClick);
+            this.googleCancelButton.Click += new System.EventHandler(this.CancelGoogleSignIn);
             // 
             // googleSenderTextBox
             // 
@@ -726,7 +726,7 @@ namespace OptinManager.ActPlugin
             this.googleSignInButton.Size = new System.Drawing.Size(265, 23);
             this.googleSignInButton.TabIndex = 12;
             this.googleSignInButton.Text = "";
-            this.googleSignInButton.Click += new System.EventHandler(this.OnConnectClick);
+            this.googleSignInButton.Click += new System.EventHandler(this.OnGoogleSignInClick);
             // 
             // googleProgressPanel
             // 
@@ -932,7 +932,7 @@ namespace OptinManager.ActPlugin
             this.createUnsubscribeFieldButton.TabIndex = 2;
             this.createUnsubscribeFieldButton.Text = "";
             this.createUnsubscribeFieldButton.UseVisualStyleBackColor = true;
-            this.createUnsubscribeFieldButton.Click += new System.EventHandler(this.LoadFieldList);
+            this.createUnsubscribeFieldButton.Click += new System.EventHandler(this.CreateUnsubscribeField);
             // 
             // publicEndpointValueLabel
             // 

@@ -82,7 +82,7 @@ namespace OptinManager.ActPlugin
             UIHelpers.SetEnabled(reverifyGroupBox, enableCheckBox.Checked);
         }
 
-        private void LoadFieldList(object sender, EventArgs e)
+        private void CreateUnsubscribeField(object sender, EventArgs e)
         {
             ContactFieldDescriptor[] fields = null;
 
@@ -172,38 +172,38 @@ namespace OptinManager.ActPlugin
             }
         }
 
-        private void UpdateSignInState()
+        private void ShowGoogleProgress()
         {
             googleProgressPanel.BringToFront();
             googleProgressPanel.Visible = true;
             googleCancelButton.Visible = true;
         }
 
-        private void DisableSignInControls()
+        private void HideGoogleProgress()
         {
             googleProgressPanel.Visible = false;
             googleCancelButton.Visible = false;
         }
 
-        private void UpdateConnectState()
+        private void ShowMicrosoftProgress()
         {
             microsoftProgressPanel.BringToFront();
             microsoftProgressPanel.Visible = true;
             microsoftCancelButton.Visible = true;
         }
 
-        private void DisableConnectControls()
+        private void HideMicrosoftProgress()
         {
             microsoftProgressPanel.Visible = false;
             microsoftCancelButton.Visible = false;
         }
 
-        private void OnConnectOAuthClick(object sender, EventArgs e)
+        private void OnMicrosoftSignInClick(object sender, EventArgs e)
         {
-            UpdateConnectState();
+            ShowMicrosoftProgress();
             oAuthFramework = new OAuthFramework();
             // Each click creates a new OAuthFramework, and the previous instance is no longer
-            // referenced by the form; CancelOAuthConnect and OnRefreshOAuthClick cancel only the
+            // referenced by the form; CancelMicrosoftSignIn and CancelGoogleSignIn cancel only the
             // newest one.
             oAuthFramework.OAuthCompleted += OnMicrosoftAuthCompleted;
             oAuthFramework.AuthorizeAsync(OAuthType.Microsoft);
@@ -211,7 +211,7 @@ namespace OptinManager.ActPlugin
 
         private void OnGoogleAuthCompleted(object sender, OAuthCompletedEventArgs e)
         {
-            DisableSignInControls();
+            HideGoogleProgress();
 
             // ToOAuthTokens returns null on error or when no access token is present, and that
             // null is passed straight to SaveConfig.
@@ -222,7 +222,7 @@ namespace OptinManager.ActPlugin
 
         private void OnMicrosoftAuthCompleted(object sender, OAuthCompletedEventArgs e)
         {
-            DisableConnectControls();
+            HideMicrosoftProgress();
 
             OAuthTokens tokens = ToOAuthTokens(e);
 
@@ -259,7 +259,7 @@ namespace OptinManager.ActPlugin
             return result;
         }
 
-        private void OnVerifyAccountClick(object sender, EventArgs e)
+        private void OnVerifyMicrosoftAccountClick(object sender, EventArgs e)
         {
             try
             {
@@ -343,21 +343,21 @@ namespace OptinManager.ActPlugin
             }
         }
 
-        private void CancelOAuthConnect(object sender, EventArgs e)
+        private void CancelMicrosoftSignIn(object sender, EventArgs e)
         {
-            DisableConnectControls();
+            HideMicrosoftProgress();
             oAuthFramework.Cancel();
         }
 
-        private void OnConnectClick(object sender, EventArgs e)
+        private void OnGoogleSignInClick(object sender, EventArgs e)
         {
-            UpdateSignInState();
+            ShowGoogleProgress();
             oAuthFramework = new OAuthFramework();
             oAuthFramework.OAuthCompleted += OnGoogleAuthCompleted;
             oAuthFramework.AuthorizeAsync(OAuthType.Google);
         }
 
-        private void OnGoogleAccountSetup(object sender, EventArgs e)
+        private void OnVerifyGoogleAccountClick(object sender, EventArgs e)
         {
             OAuthTokens tokens = null;
             Chilkat.Email emailMessage = null;
@@ -470,9 +470,9 @@ namespace OptinManager.ActPlugin
             return tokens;
         }
 
-        private void OnRefreshOAuthClick(object sender, EventArgs e)
+        private void CancelGoogleSignIn(object sender, EventArgs e)
         {
-            DisableSignInControls();
+            HideGoogleProgress();
             oAuthFramework.Cancel();
         }
 

@@ -375,7 +375,7 @@ namespace OptinManager.ActPlugin
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    private void DownloadAuthorizationPage(Object o, LinkLabelLinkClickedEventArgs x)
+    private void LinkAccount(Object o, LinkLabelLinkClickedEventArgs x)
     {
       try
       {
@@ -394,7 +394,7 @@ namespace OptinManager.ActPlugin
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    private void InitializeSetup(object o, EventArgs x)
+    private void CreateEmailStatusField(object o, EventArgs x)
     {
       try
       {
