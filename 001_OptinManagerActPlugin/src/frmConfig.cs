@@ -121,7 +121,6 @@ namespace OptinManager.ActPlugin
 
     #region Construction
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public frmConfig(ActFramework o, ConfigurationManager x)
     {
       this.actFramework = o;
@@ -136,7 +135,6 @@ namespace OptinManager.ActPlugin
 
     #region Methods
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private void PopulateControls(object o, EventArgs x)
     {
       try
@@ -220,7 +218,6 @@ namespace OptinManager.ActPlugin
       this.ApplyLocalizedText();
     }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private void ApplyLocalizedText()
     {
       #region Window Title
@@ -265,7 +262,6 @@ namespace OptinManager.ActPlugin
       this.generalTabPage.Text = Properties.Resources.GeneralTabTitle;
     }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private void SaveSettings(object o, EventArgs x)
     {
       #region Verifications
@@ -336,18 +332,15 @@ namespace OptinManager.ActPlugin
       this.Close();
     }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private void CloseForm(object o, EventArgs x)
     {
       this.Close();
     }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private void OnPlaceholderClick(object o, EventArgs x)
     {
     }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public bool SendTestEmail(Chilkat.MailMan m)
     {
       try
@@ -368,13 +361,11 @@ namespace OptinManager.ActPlugin
       }
     }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private void OpenHelpLink(Object o, LinkLabelLinkClickedEventArgs x)
     {
       System.Diagnostics.Process.Start("https://support.vendor.example/kb/connection-problem/");
     }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private void LinkAccount(Object o, LinkLabelLinkClickedEventArgs x)
     {
       try
@@ -393,7 +384,6 @@ namespace OptinManager.ActPlugin
       }
     }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private void CreateEmailStatusField(object o, EventArgs x)
     {
       try
@@ -445,7 +435,6 @@ namespace OptinManager.ActPlugin
       catch { }
     }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void CreateField(String _fieldName, Act.Framework.Database.FieldDataType fieldType, int length, List<String> pickListItems, String _listName, bool _isList = false)
     {
       try
