@@ -136,9 +136,7 @@ namespace OptinManager.ActPlugin
                 // The leading empty entry lets the combo box show "no field selected".
                 unsubscribeFieldComboBox.Items.Add("");
 
-                string[] filters = fields.Select(f => f.Name).ToArray();
-
-                unsubscribeFieldComboBox.Items.AddRange(filters);
+                unsubscribeFieldComboBox.Items.AddRange(fields.Select(f => f.Name).ToArray());
 
                 unsubscribeFieldComboBox.SelectedItem = "UnsubscribedAllContacts";
             }
@@ -263,11 +261,10 @@ namespace OptinManager.ActPlugin
         {
             try
             {
-                var manager = new TokenManager(Application.StartupPath);
                 // A missing config becomes an empty OAuthTokens, so a single null-or-empty check
                 // on AccessToken covers both "never signed in" and "no token saved".
                 var tokens =
-                    manager.LoadConfig() ??
+                    new TokenManager(Application.StartupPath).LoadConfig() ??
                     new OAuthTokens();
 
                 if (String.IsNullOrEmpty(tokens?.AccessToken))

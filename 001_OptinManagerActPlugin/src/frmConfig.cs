@@ -121,21 +121,21 @@ namespace OptinManager.ActPlugin
 
     #region Construction
 
-    public frmConfig(ActFramework o, ConfigurationManager x)
+    public frmConfig(ActFramework actFramework, ConfigurationManager configManager)
     {
-      this.actFramework = o;
+      this.actFramework = actFramework;
       InitializeComponent();
-      this.languageSelector = (LanguageSelector)new QLanguage();
+      this.languageSelector = new QLanguage();
       this.licenseManager = new QLicenseManager();
       this.oAuthFramework = new OAuthFramework();
-      this.configManager = x;
+      this.configManager = configManager;
     }
 
     #endregion Construction
 
     #region Methods
 
-    private void PopulateControls(object o, EventArgs x)
+    private void PopulateControls(object sender, EventArgs e)
     {
       try
       {
@@ -148,13 +148,13 @@ namespace OptinManager.ActPlugin
 
         #endregion Obtain History Types
 
-        Act.Framework.Contacts.ContactFieldDescriptor[] fieldDescritors = this.actFramework.Contacts.GetContactFieldDescriptors();
+        Act.Framework.Contacts.ContactFieldDescriptor[] fieldDescriptors = this.actFramework.Contacts.GetContactFieldDescriptors();
 
         #region Obtain Email Fields
 
         this.emailStatusFieldComboBox.Items.Clear();
         this.emailStatusFieldComboBox.Items.Add("");
-        this.emailStatusFieldComboBox.Items.AddRange(fieldDescritors.Select(field => field.Name).ToArray());
+        this.emailStatusFieldComboBox.Items.AddRange(fieldDescriptors.Select(field => field.Name).ToArray());
 
         #endregion Obtain Email Fields
 
@@ -162,54 +162,54 @@ namespace OptinManager.ActPlugin
 
         this.unsubscribeFieldComboBox.Items.Clear();
         this.unsubscribeFieldComboBox.Items.Add("");
-        this.unsubscribeFieldComboBox.Items.AddRange(fieldDescritors.Select(field => field.Name).ToArray());
+        this.unsubscribeFieldComboBox.Items.AddRange(fieldDescriptors.Select(field => field.Name).ToArray());
 
         #endregion Obtain Contact Fields
       }
-      catch (Exception e)
+      catch (Exception ex)
       {
-        MessageBox.Show(e.Message);
+        MessageBox.Show(ex.Message);
       }
 
       try
       {
-        ConfigurationItem cis = this.configManager.GetConfigurationItem<ConfigurationItem>();
-        if (cis == null)
+        ConfigurationItem settings = this.configManager.GetConfigurationItem<ConfigurationItem>();
+        if (settings == null)
         {
-          cis = new ConfigurationItem();
+          settings = new ConfigurationItem();
         }
 
-        Keystroke.TalvoniaPriceUtility.SimpleAES saes = new Keystroke.TalvoniaPriceUtility.SimpleAES();
+        Keystroke.TalvoniaPriceUtility.SimpleAES aes = new Keystroke.TalvoniaPriceUtility.SimpleAES();
 
-        this.senderTextBox.Text = cis.SMTPSender;
-        this.userNameTextBox.Text = cis.LoginUsername;
-        this.passwordTextBox.Text = saes.DecryptString(cis.LoginPassword);
-        this.hostTextBox.Text = cis.EndPoint;
-        this.portNumeric.Value = Math.Min(Math.Max(cis.SMTPPort, this.portNumeric.Minimum), this.portNumeric.Maximum);
-        this.tlsRadio.Checked = cis.UseTLS;
-        this.sslRadio.Checked = cis.UseSSL;
-        this.historyTypeComboBox.SelectedIndex = this.historyTypeComboBox.FindStringExact(cis.HistoryTypeID);
-        this.licenseEmailTextBox.Text = cis.KyloToLicense;
-        this.verifiedStatusTextBox.Text = cis.VerifiedStatus;
-        this.invalidStatusTextBox.Text = cis.InvalidStatus;
-        this.activitiesLimitNumericUpDown.Value = Math.Min(Math.Max(cis.ActivitiesLimit, this.activitiesLimitNumericUpDown.Minimum), this.activitiesLimitNumericUpDown.Maximum);
-        this.enableCheckBox.Checked = cis.MarkUnsubscribed;
-        this.reverifyThresholdNumericUpDown.Value = Math.Min(Math.Max(cis.ReverifyThreshold, this.reverifyThresholdNumericUpDown.Minimum), this.reverifyThresholdNumericUpDown.Maximum);
-        this.failReverifyThresholdNumericUpDown.Value = Math.Min(Math.Max(cis.FailReverifyThreshold, this.failReverifyThresholdNumericUpDown.Minimum), this.failReverifyThresholdNumericUpDown.Maximum);
-        this.unsubscribeFieldComboBox.SelectedIndex = this.unsubscribeFieldComboBox.FindStringExact(cis.PublicEndpointKey);
-        this.publicEndpointValueTextBox.Text = saes.DecryptString(cis.PublicEndpointValue);
-        this.emailStatusFieldComboBox.SelectedIndex = this.emailStatusFieldComboBox.FindStringExact(cis.EmailField);
-        this.smtpRadio.Checked = cis.SMTPLoginType == EmailType.SMTP;
+        this.senderTextBox.Text = settings.SMTPSender;
+        this.userNameTextBox.Text = settings.LoginUsername;
+        this.passwordTextBox.Text = aes.DecryptString(settings.LoginPassword);
+        this.hostTextBox.Text = settings.EndPoint;
+        this.portNumeric.Value = Math.Min(Math.Max(settings.SMTPPort, this.portNumeric.Minimum), this.portNumeric.Maximum);
+        this.tlsRadio.Checked = settings.UseTLS;
+        this.sslRadio.Checked = settings.UseSSL;
+        this.historyTypeComboBox.SelectedIndex = this.historyTypeComboBox.FindStringExact(settings.HistoryTypeID);
+        this.licenseEmailTextBox.Text = settings.KyloToLicense;
+        this.verifiedStatusTextBox.Text = settings.VerifiedStatus;
+        this.invalidStatusTextBox.Text = settings.InvalidStatus;
+        this.activitiesLimitNumericUpDown.Value = Math.Min(Math.Max(settings.ActivitiesLimit, this.activitiesLimitNumericUpDown.Minimum), this.activitiesLimitNumericUpDown.Maximum);
+        this.enableCheckBox.Checked = settings.MarkUnsubscribed;
+        this.reverifyThresholdNumericUpDown.Value = Math.Min(Math.Max(settings.ReverifyThreshold, this.reverifyThresholdNumericUpDown.Minimum), this.reverifyThresholdNumericUpDown.Maximum);
+        this.failReverifyThresholdNumericUpDown.Value = Math.Min(Math.Max(settings.FailReverifyThreshold, this.failReverifyThresholdNumericUpDown.Minimum), this.failReverifyThresholdNumericUpDown.Maximum);
+        this.unsubscribeFieldComboBox.SelectedIndex = this.unsubscribeFieldComboBox.FindStringExact(settings.PublicEndpointKey);
+        this.publicEndpointValueTextBox.Text = aes.DecryptString(settings.PublicEndpointValue);
+        this.emailStatusFieldComboBox.SelectedIndex = this.emailStatusFieldComboBox.FindStringExact(settings.EmailField);
+        this.smtpRadio.Checked = settings.SMTPLoginType == EmailType.SMTP;
 
-        if (cis.SMTPLoginType == EmailType.Microsoft)
+        if (settings.SMTPLoginType == EmailType.Microsoft)
         {
           this.microsoftRadio.Checked = true;
-          this.microsoftAccountTextBox.Text = cis.LoginUsername;
+          this.microsoftAccountTextBox.Text = settings.LoginUsername;
         }
-        else if (cis.SMTPLoginType == EmailType.Google)
+        else if (settings.SMTPLoginType == EmailType.Google)
         {
           this.googleRadio.Checked = true;
-          this.googleSenderTextBox.Text = cis.LoginUsername;
+          this.googleSenderTextBox.Text = settings.LoginUsername;
         }
       }
       catch
@@ -262,7 +262,7 @@ namespace OptinManager.ActPlugin
       this.generalTabPage.Text = Properties.Resources.GeneralTabTitle;
     }
 
-    private void SaveSettings(object o, EventArgs x)
+    private void SaveSettings(object sender, EventArgs e)
     {
       #region Verifications
 
@@ -287,61 +287,61 @@ namespace OptinManager.ActPlugin
 
       #endregion Verifications
 
-      ConfigurationItem cfItem = this.configManager.GetConfigurationItem<ConfigurationItem>();
-      if (cfItem == null)
+      ConfigurationItem settings = this.configManager.GetConfigurationItem<ConfigurationItem>();
+      if (settings == null)
       {
-        cfItem = new ConfigurationItem();
+        settings = new ConfigurationItem();
       }
-      Keystroke.TalvoniaPriceUtility.SimpleAES saes = new Keystroke.TalvoniaPriceUtility.SimpleAES();
+      Keystroke.TalvoniaPriceUtility.SimpleAES aes = new Keystroke.TalvoniaPriceUtility.SimpleAES();
 
-      cfItem.SMTPSender = this.senderTextBox.Text;
-      cfItem.LoginUsername = this.userNameTextBox.Text;
-      cfItem.LoginPassword = saes.EncryptString(this.passwordTextBox.Text);
-      cfItem.SMTPPort = (int)this.portNumeric.Value;
-      cfItem.EndPoint = this.hostTextBox.Text;
-      cfItem.UseTLS = this.tlsRadio.Checked;
-      cfItem.UseSSL = this.sslRadio.Checked;
-      cfItem.HistoryTypeID = this.historyTypeComboBox.Text;
-      cfItem.KyloToLicense = this.licenseEmailTextBox.Text;
-      cfItem.EmailField = this.emailStatusFieldComboBox.Text;
-      cfItem.VerifiedStatus = this.verifiedStatusTextBox.Text;
-      cfItem.InvalidStatus = this.invalidStatusTextBox.Text;
-      cfItem.ActivitiesLimit = Convert.ToInt16(this.activitiesLimitNumericUpDown.Value);
-      cfItem.MarkUnsubscribed = this.enableCheckBox.Checked;
-      cfItem.ReverifyThreshold = (int)this.reverifyThresholdNumericUpDown.Value;
-      cfItem.FailReverifyThreshold = (int)this.failReverifyThresholdNumericUpDown.Value;
-      cfItem.PublicEndpointKey = this.unsubscribeFieldComboBox.Text;
-      cfItem.PublicEndpointValue = saes.EncryptString(this.publicEndpointValueTextBox.Text);
+      settings.SMTPSender = this.senderTextBox.Text;
+      settings.LoginUsername = this.userNameTextBox.Text;
+      settings.LoginPassword = aes.EncryptString(this.passwordTextBox.Text);
+      settings.SMTPPort = (int)this.portNumeric.Value;
+      settings.EndPoint = this.hostTextBox.Text;
+      settings.UseTLS = this.tlsRadio.Checked;
+      settings.UseSSL = this.sslRadio.Checked;
+      settings.HistoryTypeID = this.historyTypeComboBox.Text;
+      settings.KyloToLicense = this.licenseEmailTextBox.Text;
+      settings.EmailField = this.emailStatusFieldComboBox.Text;
+      settings.VerifiedStatus = this.verifiedStatusTextBox.Text;
+      settings.InvalidStatus = this.invalidStatusTextBox.Text;
+      settings.ActivitiesLimit = Convert.ToInt16(this.activitiesLimitNumericUpDown.Value);
+      settings.MarkUnsubscribed = this.enableCheckBox.Checked;
+      settings.ReverifyThreshold = (int)this.reverifyThresholdNumericUpDown.Value;
+      settings.FailReverifyThreshold = (int)this.failReverifyThresholdNumericUpDown.Value;
+      settings.PublicEndpointKey = this.unsubscribeFieldComboBox.Text;
+      settings.PublicEndpointValue = aes.EncryptString(this.publicEndpointValueTextBox.Text);
 
       if (this.smtpRadio.Checked)
       {
-        cfItem.SMTPLoginType = EmailType.SMTP;
+        settings.SMTPLoginType = EmailType.SMTP;
       }
       else if (this.microsoftRadio.Checked)
       {
-        cfItem.SMTPLoginType = EmailType.Microsoft;
-        cfItem.LoginUsername = this.microsoftAccountTextBox.Text;
+        settings.SMTPLoginType = EmailType.Microsoft;
+        settings.LoginUsername = this.microsoftAccountTextBox.Text;
       }
       else if (this.googleRadio.Checked)
       {
-        cfItem.SMTPLoginType = EmailType.Google;
-        cfItem.LoginUsername = this.googleSenderTextBox.Text;
+        settings.SMTPLoginType = EmailType.Google;
+        settings.LoginUsername = this.googleSenderTextBox.Text;
       }
 
-      this.configManager.SetConfigurationItem<ConfigurationItem>(cfItem);
+      this.configManager.SetConfigurationItem<ConfigurationItem>(settings);
       this.Close();
     }
 
-    private void CloseForm(object o, EventArgs x)
+    private void CloseForm(object sender, EventArgs e)
     {
       this.Close();
     }
 
-    private void OnPlaceholderClick(object o, EventArgs x)
+    private void OnPlaceholderClick(object sender, EventArgs e)
     {
     }
 
-    public bool SendTestEmail(Chilkat.MailMan m)
+    public bool SendTestEmail(Chilkat.MailMan mailMan)
     {
       try
       {
@@ -353,20 +353,20 @@ namespace OptinManager.ActPlugin
         email.AddTo(this.senderTextBox.Text, this.senderTextBox.Text);
         email.Body = "This is a test email.";
 
-        return m.SendEmail(email);
+        return mailMan.SendEmail(email);
       }
       catch (Exception e)
       {
-        throw new Exception(string.Concat("SendTestEmail: ", m.LastErrorText, " ", e.Message), e);
+        throw new Exception(string.Concat("SendTestEmail: ", mailMan.LastErrorText, " ", e.Message), e);
       }
     }
 
-    private void OpenHelpLink(Object o, LinkLabelLinkClickedEventArgs x)
+    private void OpenHelpLink(object sender, LinkLabelLinkClickedEventArgs e)
     {
       System.Diagnostics.Process.Start("https://support.vendor.example/kb/connection-problem/");
     }
 
-    private void LinkAccount(Object o, LinkLabelLinkClickedEventArgs x)
+    private void LinkAccount(object sender, LinkLabelLinkClickedEventArgs e)
     {
       try
       {
@@ -384,7 +384,7 @@ namespace OptinManager.ActPlugin
       }
     }
 
-    private void CreateEmailStatusField(object o, EventArgs x)
+    private void CreateEmailStatusField(object sender, EventArgs e)
     {
       try
       {
@@ -416,16 +416,16 @@ namespace OptinManager.ActPlugin
         this.verifiedStatusTextBox.Text = "verified";
         this.invalidStatusTextBox.Text = "invalid";
 
-        Act.Framework.Contacts.ContactFieldDescriptor[] fieldDescritors = this.actFramework.Contacts.GetContactFieldDescriptors();
+        Act.Framework.Contacts.ContactFieldDescriptor[] fieldDescriptors = this.actFramework.Contacts.GetContactFieldDescriptors();
 
         this.emailStatusFieldComboBox.Items.Clear();
         this.emailStatusFieldComboBox.Items.Add("");
-        this.emailStatusFieldComboBox.Items.AddRange(fieldDescritors.Select(field => field.Name).ToArray());
+        this.emailStatusFieldComboBox.Items.AddRange(fieldDescriptors.Select(field => field.Name).ToArray());
         this.emailStatusFieldComboBox.Text = "OPTMAN_EMAIL_STAUS";
       }
-      catch (Exception e)
+      catch (Exception ex)
       {
-        MessageBox.Show(e.Message);
+        MessageBox.Show(ex.Message);
       }
 
       try
@@ -435,43 +435,42 @@ namespace OptinManager.ActPlugin
       catch { }
     }
 
-    public void CreateField(String _fieldName, Act.Framework.Database.FieldDataType fieldType, int length, List<String> pickListItems, String _listName, bool _isList = false)
+    public void CreateField(String fieldName, Act.Framework.Database.FieldDataType fieldType, int length, List<String> pickListItems, String listName, bool isList = false)
     {
       try
       {
-        Act.Framework.Database.FieldDescriptor newField = null;
-        newField = new Act.Framework.Database.FieldDescriptor(_fieldName, Act.Framework.RecordType.Contact, fieldType);
+        Act.Framework.Database.FieldDescriptor newField = new Act.Framework.Database.FieldDescriptor(fieldName, Act.Framework.RecordType.Contact, fieldType);
 
         if (length > 0)
         {
           newField.Attributes[Act.Framework.Database.FieldProperty.DataLength] = new Act.Framework.Database.LengthAttribute(length);
         }
 
-        if (_isList)
+        if (isList)
         {
-          Act.Framework.PickLists.PickListCollection myPL = this.actFramework.PickLists.GetPickLists();
+          Act.Framework.PickLists.PickListCollection pickLists = this.actFramework.PickLists.GetPickLists();
           bool exist = false;
 
-          foreach (Act.Framework.PickLists.PickList l in myPL)
+          foreach (Act.Framework.PickLists.PickList pickList in pickLists)
           {
-            if (l.Name == _listName)
+            if (pickList.Name == listName)
             {
               exist = true;
-              newField.Attributes[Act.Framework.Database.FieldProperty.PickListInfo] = new Act.Framework.Database.PickListAttribute(l, true, false, false, false);
+              newField.Attributes[Act.Framework.Database.FieldProperty.PickListInfo] = new Act.Framework.Database.PickListAttribute(pickList, true, false, false, false);
             }
           }
 
           if (!exist)
           {
             /* Create Pick List */
-            Act.Framework.PickLists.PickList emailStatusList = this.actFramework.PickLists.CreatePickList(Act.Framework.PickLists.PickListType.StaticText, _listName);
+            Act.Framework.PickLists.PickList newPickList = this.actFramework.PickLists.CreatePickList(Act.Framework.PickLists.PickListType.StaticText, listName);
 
-            foreach (String s in pickListItems)
+            foreach (String item in pickListItems)
             {
-              emailStatusList.Items.Add(new Act.Framework.PickLists.PickListItem(s, ""));
+              newPickList.Items.Add(new Act.Framework.PickLists.PickListItem(item, ""));
             }
-            newField.Attributes[Act.Framework.Database.FieldProperty.PickListInfo] = new Act.Framework.Database.PickListAttribute(emailStatusList, true, false, false, false);
-            this.actFramework.PickLists.UpdatePickList(emailStatusList);
+            newField.Attributes[Act.Framework.Database.FieldProperty.PickListInfo] = new Act.Framework.Database.PickListAttribute(newPickList, true, false, false, false);
+            this.actFramework.PickLists.UpdatePickList(newPickList);
           }
         }
         /* Save Field */
@@ -479,7 +478,7 @@ namespace OptinManager.ActPlugin
         MessageBox.Show("The required field has been created.", languageSelector.GetString("title_success"), MessageBoxButtons.OK, MessageBoxIcon.Information);
       }
       catch (Exception e)
-      { Keystroke.Utilities.Logger.GetInstance().LogAndPromptError("Could not create the required field: " + _fieldName + ". " + e.Message); }
+      { Keystroke.Utilities.Logger.GetInstance().LogAndPromptError("Could not create the required field: " + fieldName + ". " + e.Message); }
     }
 
     #endregion Methods
