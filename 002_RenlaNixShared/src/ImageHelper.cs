@@ -12,13 +12,13 @@ namespace RenlaNix.Shared
         /// Null image or any save failure yields an empty string rather than an exception, so
         /// callers must treat empty as no picture.
         /// </summary>
-        public static string ImageToBase64(Image o)
+        public static string ImageToBase64(Image image)
         {
             MemoryStream memoryStream=null;
             string result="";
             try
             {
-                if (o == null)
+                if (image == null)
                 {
                     result=String.Empty;
                 }
@@ -27,10 +27,9 @@ namespace RenlaNix.Shared
                     memoryStream = new MemoryStream();
                     // Always re-encodes as PNG whatever the source format was, so the text
                     // round-trips losslessly.
-                    o.Save(memoryStream, ImageFormat.Png);
+                    image.Save(memoryStream, ImageFormat.Png);
                     memoryStream.Position = 0;
-                    byte[] byteBuffer = memoryStream.ToArray();
-                    result=Convert.ToBase64String(byteBuffer);
+                    result=Convert.ToBase64String(memoryStream.ToArray());
                 }
             }
             catch (Exception)
@@ -44,18 +43,17 @@ namespace RenlaNix.Shared
         /// Null or empty text gives null; malformed base64 throws FormatException here, unlike the
         /// lenient encoder.
         /// </summary>
-        public static Image Base64ToImage(String o)
+        public static Image Base64ToImage(String base64)
         {
-            if (String.IsNullOrEmpty(o))
+            if (String.IsNullOrEmpty(base64))
             {
                 return null;
             }
             else
             {
-                var bytes = Convert.FromBase64String(o);
                 // GDI+ expects the stream to stay open for the image's lifetime, so it is left
                 // open here.
-                var stream = new MemoryStream(bytes);
+                var stream = new MemoryStream(Convert.FromBase64String(base64));
                 return Image.FromStream(stream);
             }
         }
