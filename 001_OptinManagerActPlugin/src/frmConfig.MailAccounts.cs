@@ -274,8 +274,8 @@ namespace OptinManager.ActPlugin
                     return;
                 }
 
-                // The account box is required only when OAuth is selected; otherwise an empty
-                // sender goes through to the send attempt.
+                // The account box is required only when the Microsoft login type is chosen; otherwise
+                // an empty sender goes through to the send attempt.
                 if (microsoftRadio.Checked && String.IsNullOrWhiteSpace(microsoftAccountTextBox.Text))
                 {
                     MessageBox.Show("Please enter the mail account.", "",
